@@ -1,0 +1,12 @@
+using System;
+
+namespace StatService
+{
+    public sealed class TrackerProxyNameResolutionFailureEventArgs : TrackerProxyErrorEventArgs
+    {
+        public TrackerProxyNameResolutionFailureEventArgs(Uri proxyUri)
+        {
+            this.ProxyUri = proxyUri;
+        }
+    }
+}
