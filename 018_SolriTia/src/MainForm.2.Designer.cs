@@ -104,6 +104,7 @@ namespace SolriTia
             this.toolStripSeparator17 = new System.Windows.Forms.ToolStripSeparator();
             this.filterToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.tscbFilterList = new System.Windows.Forms.ToolStripComboBox();
+            this.sortToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator16 = new System.Windows.Forms.ToolStripSeparator();
             this.refreshDBToolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
@@ -185,6 +186,7 @@ namespace SolriTia
             this.toolStripSeparator17,
             this.filterToolStripButton,
             this.tscbFilterList,
+            this.sortToolStripButton,
             this.toolStripSeparator16,
             this.refreshDBToolStripButton1,
             this.toolStripSeparator3,
@@ -952,6 +954,9 @@ namespace SolriTia
             this.tscbFilterList.Size = new System.Drawing.Size(130, 39);
             this.tscbFilterList.ToolTipText = "Filter Report Button";
             this.tscbFilterList.SelectedIndexChanged += new System.EventHandler(this.tscbFilterList_SelectedIndexChanged);
+            this.sortToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.sortToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("sortToolStripButton.Image")));
+            this.sortToolStripButton.Click += new System.EventHandler(this.sortToolStripButton_Click);
             // 
             // toolStripSeparator16
             // 
@@ -1616,5 +1621,6 @@ namespace SolriTia
 
         #endregion
 
+        private System.Windows.Forms.ToolStripButton sortToolStripButton;
     }
 }

@@ -30,7 +30,6 @@ namespace SolriTia
         /// </summary>
         private const string EnglishHelpFile = "SolriTiaEng.chm";
 
-        private IContainer components;
         private SplitContainer splitContainer1;
         private StiViewerControl stivReportWindow;
         private SplitContainer splitContainer2;

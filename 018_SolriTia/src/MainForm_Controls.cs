@@ -80,6 +80,7 @@ namespace SolriTia
             sendWMFToolStripMenuItem.Text = XMLResourceManager.GetStr("ExportTypeMetafile");
             filterToolStripButton.Text = XMLResourceManager.GetStr("FilterMenuButton");
             filterToolStripButton.ToolTipText = XMLResourceManager.GetStr("FilterReportButtonTooltip");
+            sortToolStripButton.Text = XMLResourceManager.GetStr("SortMenuButton");
             refreshDBToolStripButton1.Text = XMLResourceManager.GetStr("RefreshReportDataButton");
             refreshDBToolStripButton1.ToolTipText = XMLResourceManager.GetStr("RefreshDataButtonTooltip");
             tableToolStripButton.Text = XMLResourceManager.GetStr("TableModeButton");

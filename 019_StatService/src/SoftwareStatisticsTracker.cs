@@ -445,7 +445,7 @@ namespace StatService {
                     "http://" + server +
                         ".usage-tracker.example/get_settings.php?key=" +
                             ProductKey +
-                                "&version =" +
+                                "&version=" +
                                     (object)m_productVersion +
                                         "&tracker=" +
                                             TrackerVersion;

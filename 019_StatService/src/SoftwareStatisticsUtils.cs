@@ -50,6 +50,28 @@ namespace StatService
             if (s == "1") return true;
             return def;
         }
+        /// <summary>
+        /// Splits at the first delimiter outside quotes. Without one, left is the whole string,
+        /// right is null and the result is false.
+        /// </summary>
+        public static bool SplitString2(string s, char delim, char quote, out string left, out string right)
+        {
+            bool quoted = false;
+            for (int i = 0; i < s.Length; i++)
+            {
+                if (s[i] == quote)
+                    quoted = !quoted;
+                else if (s[i] == delim && !quoted)
+                {
+                    left = s.Substring(0, i);
+                    right = s.Substring(i + 1);
+                    return true;
+                }
+            }
+            left = s;
+            right = null;
+            return false;
+        }
 
         public static string GetAppDataFolder()
         {

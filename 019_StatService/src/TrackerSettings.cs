@@ -80,13 +80,13 @@ namespace StatService {
                         value2str = valuestr;
                     }
                     if (string.Compare(name, "GlobalCollectDataOff", StringComparison.OrdinalIgnoreCase) == 0) {
-                        // StrToBoolDef gets the value text as written, and an unparseable value
+                        // BitStrToBoolDef gets the value text as written, and an unparseable value
                         // gives true.
-                        CollectData = SoftwareStatisticsUtils.StrToBoolDef(valuestr, true);
+                        CollectData = SoftwareStatisticsUtils.BitStrToBoolDef(valuestr, true);
                         continue;
                     }
                     if (string.Compare(name, "GlobalSendDataOff", StringComparison.OrdinalIgnoreCase) == 0) {
-                        SendData = SoftwareStatisticsUtils.StrToBoolDef(valuestr, true);
+                        SendData = SoftwareStatisticsUtils.BitStrToBoolDef(valuestr, true);
                         continue;
                     }
                     if (string.Compare(name, "WaitTimeout", StringComparison.OrdinalIgnoreCase) == 0) {

@@ -5,7 +5,6 @@ using System.Data;
 using FirebirdSql.Data.FirebirdClient;
 using System.Windows.Forms;
 using SolriTia.Forms;
-using SolriTia.Reports;
 using Stimulsoft.Report;
 using System.Diagnostics;
 
@@ -92,7 +91,7 @@ namespace SolriTia.Classes
                         // The count is read only when a worker reports progress. Without a worker,
                         // the data is loaded in one Fill call and no count is needed. If the count
                         // fails, numOfAllRecords stays 0 and nothing is loaded on the worker path.
-                        numOfAllRecords = (int)cmdSelCount.ExecuteScalar();
+                        numOfAllRecords = Convert.ToInt32(cmdSelCount.ExecuteScalar());
                         Logger.WriteLog(String.Format("Num of records in calllog: {0}",numOfAllRecords),EventLogEntryType.Information);
                     }
                     catch (Exception ex)
@@ -291,7 +290,7 @@ namespace SolriTia.Classes
 
                     try
                     {
-                        numOfAllRecords = (int)cmdSelCount.ExecuteScalar();
+                        numOfAllRecords = Convert.ToInt32(cmdSelCount.ExecuteScalar());
                         Logger.WriteLog(String.Format("Num of records for groups: {0}", numOfAllRecords),EventLogEntryType.Information);
                     }
                     catch (Exception ex)

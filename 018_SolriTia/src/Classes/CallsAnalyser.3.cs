@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using StatService;
-using StatService.DB;
 using System.IO;
 
 using System.Data;

@@ -8,7 +8,7 @@ using System.Threading;
 
 namespace SolriTia.Classes
 {
-    internal static class CallsAnalyser
+    internal static partial class CallsAnalyser
     {
         #region CallsByExt analysing
 

@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Stimulsoft.Report;
 using System.Data.Common;
-using Norritor.Classes;
-using Statistics;
 using StatService;
 using System.Threading;
 using Drawing = System.Drawing;
@@ -508,6 +506,97 @@ namespace SolriTia.Classes
         }
 
 
+        /// <summary>
+        /// Creates the columns of COCallsByHour (the "TrunkCallsByHour" table of the reports): the
+        /// same figures as ExtCallsByHour and GroupCallsByHour, keyed by trunk. Id auto-increments
+        /// as in those two tables.
+        /// </summary>
+        private static void TrunkCallsByHourAddColumns()
+        {
+            COCallsByHour.Columns.Add(new DataColumn { DataType = typeof(int), ColumnName = "Id", AutoIncrement = true });
+            COCallsByHour.Columns.Add("TrunkName", typeof(string));
+            COCallsByHour.Columns.Add("LongTrunkName", typeof(string));
+            COCallsByHour.Columns.Add("TrunkNumber", typeof(int));
+            COCallsByHour.Columns.Add("Hour", typeof(int));
+            COCallsByHour.Columns.Add("HourInString", typeof(string));
+            COCallsByHour.Columns.Add("NumOfIncomingAnswered", typeof(int));
+            COCallsByHour.Columns.Add("NumOfIncomingUnanswered", typeof(int));
+            COCallsByHour.Columns.Add("NumOfOutgoingAnswered", typeof(int));
+            COCallsByHour.Columns.Add("NumOfOutgoingUnanswered", typeof(int));
+            COCallsByHour.Columns.Add("NumOfIncoming", typeof(int));
+            COCallsByHour.Columns.Add("NumOfOutgoing", typeof(int));
+            COCallsByHour.Columns.Add("NumOfAllCalls", typeof(int));
+            COCallsByHour.Columns.Add("NumOfIncomingAnsweredCallsPerHourAvg", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfIncomingUnansweredCallsPerHourAvg", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfOutgoingAnsweredCallsPerHourAvg", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfOutgoingUnansweredCallsPerHourAvg", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfIncomingCallsPerHourAvg", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfOutgoingCallsPerHourAvg", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfAllCallsPerHourAvg", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfIncomingAnsweredCallsPerHourMax", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfIncomingUnansweredCallsPerHourMax", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfOutgoingAnsweredCallsPerHourMax", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfOutgoingUnansweredCallsPerHourMax", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfIncomingCallsPerHourMax", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfOutgoingCallsPerHourMax", typeof(decimal));
+            COCallsByHour.Columns.Add("NumOfAllCallsPerHourMax", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgOfIncomingAnsweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgOfIncomingAnsweredConnectLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgOfIncomingUnansweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgOfOutgoingAnsweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgOfOutgoingAnsweredConnectLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgOfOutgoingUnansweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgOfIncomingCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgOfOutgoingCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgOfAllConnectLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgOfAllCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxOfIncomingAnsweredCallLength", typeof(int));
+            COCallsByHour.Columns.Add("MaxOfIncomingAnsweredConnectLength", typeof(int));
+            COCallsByHour.Columns.Add("MaxOfIncomingUnansweredCallLength", typeof(int));
+            COCallsByHour.Columns.Add("MaxOfOutgoingAnsweredCallLength", typeof(int));
+            COCallsByHour.Columns.Add("MaxOfOutgoingAnsweredConnectLength", typeof(int));
+            COCallsByHour.Columns.Add("MaxOfOutgoingUnansweredCallLength", typeof(int));
+            COCallsByHour.Columns.Add("MaxOfIncomingCallLength", typeof(int));
+            COCallsByHour.Columns.Add("MaxOfOutgoingCallLength", typeof(int));
+            COCallsByHour.Columns.Add("MaxOfAllConnectLength", typeof(int));
+            COCallsByHour.Columns.Add("MaxOfAllCallLength", typeof(int));
+            COCallsByHour.Columns.Add("SumOfIncomingAnsweredCallLength", typeof(int));
+            COCallsByHour.Columns.Add("SumOfIncomingAnsweredConnectLength", typeof(int));
+            COCallsByHour.Columns.Add("SumOfIncomingUnansweredCallLength", typeof(int));
+            COCallsByHour.Columns.Add("SumOfOutgoingAnsweredCallLength", typeof(int));
+            COCallsByHour.Columns.Add("SumOfOutgoingAnsweredConnectLength", typeof(int));
+            COCallsByHour.Columns.Add("SumOfOutgoingUnansweredCallLength", typeof(int));
+            COCallsByHour.Columns.Add("SumOfIncomingCallLength", typeof(int));
+            COCallsByHour.Columns.Add("SumOfOutgoingCallLength", typeof(int));
+            COCallsByHour.Columns.Add("SumOfAllConnectLength", typeof(int));
+            COCallsByHour.Columns.Add("SumOfAllCallLength", typeof(int));
+            COCallsByHour.Columns.Add("AvgLoadOfIncomingAnsweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgLoadOfIncomingAnsweredConnectLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgLoadOfIncomingUnansweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgLoadOfOutgoingAnsweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgLoadOfOutgoingAnsweredConnectLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgLoadOfOutgoingUnansweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgLoadOfIncomingCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgLoadOfOutgoingCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgLoadOfAllConnectLength", typeof(decimal));
+            COCallsByHour.Columns.Add("AvgLoadOfAllCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxLoadOfIncomingAnsweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxLoadOfIncomingAnsweredConnectLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxLoadOfIncomingUnansweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxLoadOfOutgoingAnsweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxLoadOfOutgoingAnsweredConnectLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxLoadOfOutgoingUnansweredCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxLoadOfIncomingCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxLoadOfOutgoingCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxLoadOfAllConnectLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxLoadOfAllCallLength", typeof(decimal));
+            COCallsByHour.Columns.Add("MinWaitAnswerTimeAnswered", typeof(int));
+            COCallsByHour.Columns.Add("AvgWaitAnswerTimeAnswered", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxWaitAnswerTimeAnswered", typeof(int));
+            COCallsByHour.Columns.Add("MinWaitAnswerTimeUnanswered", typeof(int));
+            COCallsByHour.Columns.Add("AvgWaitAnswerTimeUnanswered", typeof(decimal));
+            COCallsByHour.Columns.Add("MaxWaitAnswerTimeUnanswered", typeof(int));
+        }
 
     }
 }

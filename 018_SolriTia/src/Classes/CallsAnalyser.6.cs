@@ -191,7 +191,7 @@ namespace SolriTia.Classes
             List<string> GroupList;
             // The group filter applies only when it is shown and has at least one value. A null or
             // empty value list means every group is included.
-            if ((ReportsFiltersList.GetCurrentFilter().Group.State != ShowState.NotShow) && (ReportsFiltersList.GetCurrentFilter().Group.FilterValues != null) && (ReportsFiltersList.GetCurrentFilter().Group.FilterValues.Count > 0))
+            if ((ReportsFiltersList.GetCurrentFilter().Group.State != FilterState.NoFilter) && (ReportsFiltersList.GetCurrentFilter().Group.FilterValues != null) && (ReportsFiltersList.GetCurrentFilter().Group.FilterValues.Count > 0))
             {
                 // Groups are ordered by GroupID, so the rows come out in the same group order on
                 // every run.

@@ -13,15 +13,8 @@ namespace SolriTia.Classes
 	/// Shared state for report filtering and rendering; the static fields are set from outside this
 	/// class before any of the methods below are called.
 	/// </summary>
-	static class CallsAnalyser
+	static partial class CallsAnalyser
 	{
-		public static DataSet DaldarenDS;
-		static DataTable Contacts;
-		public static ReportFiltersCollection ReportsFiltersList;
-		public static bool HaveDaldarenServerConnect = false;
-		public static BackgroundWorker bgwRenderCompiledReport;
-		public static BackgroundWorker bgwRenderRawReport;
-		public static frmStatusWindow StatusWindow;
 
 		#region Public methods
 
@@ -364,10 +357,10 @@ namespace SolriTia.Classes
 									Row.Field<string>("MobilePhone") == CallAsRow.Field<string>("They"));
 							if (ContactFlag)
 							{
-								SolriTia.Logger.WriteLog("ContactFlag=true, CallBegin=" +
+								Logger.WriteLog("ContactFlag=true, CallBegin=" +
 																							CallAsRow.Field<DateTime>("Call_begin").ToLongTimeString()
 																							+ ", LineName=" + CallAsRow.Field<string>("Linename")
-																							+ ", Transferer=" + CallAsRow.Field<string>("Transferer"));
+																							+ ", Transferer=" + CallAsRow.Field<string>("Transferer"), System.Diagnostics.EventLogEntryType.Information);
 								return true;
 							}
 						}

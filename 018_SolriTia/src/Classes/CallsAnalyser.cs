@@ -35,7 +35,7 @@ namespace SolriTia.Classes
         /// Each NeedsFill flag pairs with one derived table. Set it when that table's source data
         /// changes, so the table is rebuilt before the next report rather than reusing old tallies.
         /// </summary>
-        public static bool DaldarenDSNeedsFill; // требуется заполнение главной таблицы
+        public static bool DaldarenDSNeedsFill = true; // требуется заполнение главной таблицы
         public static bool CallsOnCoTableNeedsFill; // нужно обновить CallsOnCoTable
         public static bool CallsOnExtTableNeedsFill; // нужно обновить CallsOnExtTable
         public static bool CallsInGroupTableNeedsFill;  // нужно обновить CallsInGroupTable

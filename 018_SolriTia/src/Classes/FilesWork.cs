@@ -6,7 +6,6 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using SolriTia.Classes;
-using SolriTia.Properties;
 using System.Windows.Forms;
 
 namespace SolriTia.Classes
@@ -797,7 +796,7 @@ namespace SolriTia.Classes
 
                         else if (filterXMLReader.Name == "CallerID")
                         {
-                            tmpFilter.CallerID.State = (SolriTia.Classes.FilterState)Enum.Parse(typeof(SolriTia.Classes.FilterState), filterXMLReader.GetAttribute("state"));
+                            tmpFilter.CallerID.State = (SolriTia.FilterState)Enum.Parse(typeof(SolriTia.FilterState), filterXMLReader.GetAttribute("state"));
                         }
                         else if (filterXMLReader.Name == "caller_id")
                         {
@@ -817,7 +816,7 @@ namespace SolriTia.Classes
 
                         else if (filterXMLReader.Name == "Contacts")
                         {
-                            tmpFilter.Contacts.State = (SolriTia.Classes.FilterState)Enum.Parse(typeof(SolriTia.Classes.FilterState), filterXMLReader.GetAttribute("state"));
+                            tmpFilter.Contacts.State = (SolriTia.FilterState)Enum.Parse(typeof(SolriTia.FilterState), filterXMLReader.GetAttribute("state"));
                         }
                         else if (filterXMLReader.Name == "contact")
                         {
@@ -830,7 +829,7 @@ namespace SolriTia.Classes
                         }
                         else if (filterXMLReader.Name == "Trunks")
                         {
-                            tmpFilter.Trunk.State = (SolriTia.Classes.FilterState)Enum.Parse(typeof(SolriTia.Classes.FilterState), filterXMLReader.GetAttribute("state"));
+                            tmpFilter.Trunk.State = (SolriTia.FilterState)Enum.Parse(typeof(SolriTia.FilterState), filterXMLReader.GetAttribute("state"));
                         }
                         else if (filterXMLReader.Name == "trunk")
                         {
@@ -843,7 +842,7 @@ namespace SolriTia.Classes
                         }
                         else if (filterXMLReader.Name == "Extensions")
                         {
-                            tmpFilter.ExtNum.State = (SolriTia.Classes.FilterState)Enum.Parse(typeof(SolriTia.Classes.FilterState), filterXMLReader.GetAttribute("state"));
+                            tmpFilter.ExtNum.State = (SolriTia.FilterState)Enum.Parse(typeof(SolriTia.FilterState), filterXMLReader.GetAttribute("state"));
                         }
                         else if (filterXMLReader.Name == "ext_num")
                         {
@@ -856,7 +855,7 @@ namespace SolriTia.Classes
                         }
                         else if (filterXMLReader.Name == "Groups")
                         {
-                            tmpFilter.Group.State = (SolriTia.Classes.FilterState)Enum.Parse(typeof(SolriTia.Classes.FilterState), filterXMLReader.GetAttribute("state"));
+                            tmpFilter.Group.State = (SolriTia.FilterState)Enum.Parse(typeof(SolriTia.FilterState), filterXMLReader.GetAttribute("state"));
                         }
                         else if (filterXMLReader.Name == "group")
                         {

@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
-using SolriTia.Properties;
 using SolriTia.Classes;
-using StatService.Classes;
 
 namespace SolriTia.Classes
 {

@@ -181,7 +181,7 @@ namespace SolriTia.Classes
 
 		public static bool FillLanguageFiles()
 		{
-			SolriTia.Logger.WriteLog("Looking for language files...");
+			Logger.WriteLog("Looking for language files...", EventLogEntryType.Information);
 			if (Directory.Exists(_pathToLanguageFolder))
 			{
 				// GetFiles returns full paths. Path.Combine returns the second argument unchanged
@@ -191,7 +191,7 @@ namespace SolriTia.Classes
 				{
 					foreach (string fn in fl)
 					{
-						Logger.WriteLog(string.Format("Language file {0} was found.", fn));
+						Logger.WriteLog(string.Format("Language file {0} was found.", fn), EventLogEntryType.Information);
 						StreamReader srXML = new StreamReader(Path.Combine(_pathToLanguageFolder, fn));
 						XmlTextReader txtXML = new XmlTextReader(srXML);
 						txtXML.XmlResolver = null;
@@ -211,7 +211,7 @@ namespace SolriTia.Classes
 										// already present. The inner catch logs that as an unknown
 										// culture and skips the file.
 										LanguageFiles.Add(ci, Path.GetFileName(fn));
-										Logger.WriteLog(string.Format("{0} is {1}.", fn, ci.EnglishName));
+										Logger.WriteLog(string.Format("{0} is {1}.", fn, ci.EnglishName), EventLogEntryType.Information);
 									}
 									catch (Exception e)
 									{
@@ -256,7 +256,7 @@ namespace SolriTia.Classes
 
 		public static bool LoadAllStrings(string XMLResFilename)
 		{
-			Logger.WriteLog(string.Format("Trying to load all strings from {0}.", XMLResFilename));
+			Logger.WriteLog(string.Format("Trying to load all strings from {0}.", XMLResFilename), EventLogEntryType.Information);
 			if (File.Exists(Path.Combine(_pathToLanguageFolder, XMLResFilename)))
 			{
 				StreamReader srXML = new StreamReader(Path.Combine(_pathToLanguageFolder, XMLResFilename));
@@ -292,7 +292,7 @@ namespace SolriTia.Classes
 					}
 					txtXML.Close();
 					srXML.Close();
-					Logger.WriteLog(string.Format("Language strings was read from {0}", XMLResFilename));
+					Logger.WriteLog(string.Format("Language strings was read from {0}", XMLResFilename), EventLogEntryType.Information);
 					return true;
 				}
 				catch (Exception e)

@@ -1,0 +1,89 @@
+// Stand-in for Stimulsoft Reports.Net (drawing and base types). Written from what the program and
+// the generated report class call; not the maker's code. Only the members used there exist.
+using System.Drawing;
+using System.Drawing.Text;
+
+namespace Stimulsoft.Base.Drawing
+{
+    /// <summary>A rectangle in report units (centimetres in the report here).</summary>
+    public struct RectangleD
+    {
+        public double X, Y, Width, Height;
+
+        public RectangleD(double x, double y, double width, double height)
+        {
+            X = x; Y = y; Width = width; Height = height;
+        }
+    }
+
+    public enum StiTextHorAlignment { Left, Center, Right, Width }
+
+    public enum StiVertAlignment { Top, Center, Bottom }
+
+    public enum StiPenStyle { Solid, Dash, DashDot, DashDotDot, Dot, Double, None }
+
+    [System.Flags]
+    public enum StiBorderSides { None = 0, Top = 1, Left = 2, Right = 4, Bottom = 8, All = 15 }
+
+    public abstract class StiBrush
+    {
+    }
+
+    public class StiSolidBrush : StiBrush
+    {
+        public Color Color;
+
+        public StiSolidBrush(Color color)
+        {
+            Color = color;
+        }
+    }
+
+    public class StiBorder
+    {
+        public StiBorderSides Side;
+
+        public StiBorder(StiBorderSides side, Color color, double size, StiPenStyle style, bool dropShadow,
+            double shadowSize, StiBrush shadowBrush, bool topmost)
+        {
+            Side = side;
+        }
+    }
+
+    public class StiTextOptions
+    {
+        public bool WordWrap;
+
+        public StiTextOptions(bool rightToLeft, bool lineLimit, bool wordWrap, float angle, HotkeyPrefix hotkeyPrefix,
+            StringTrimming trimming)
+        {
+            WordWrap = wordWrap;
+        }
+    }
+}
+
+namespace Stimulsoft.Base.Localization
+{
+    /// <summary>
+    /// The viewer's localization: the file the program names is read as XML and kept, so the
+    /// configuration can remember it. An empty file name means the built-in (English) texts.
+    /// </summary>
+    public static class StiLocalization
+    {
+        public static string FileName = "";
+
+        public static void Load(string fileName)
+        {
+            new System.Xml.XmlDocument().Load(fileName);
+            FileName = fileName;
+        }
+    }
+}
+
+namespace Stimulsoft.Base
+{
+    // Nothing of this namespace is called; the report class names it in a using line.
+    internal static class NamespaceMarker
+    {
+    }
+}
