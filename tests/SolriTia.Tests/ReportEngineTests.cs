@@ -1,0 +1,190 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using SolriTia.Classes;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Export;
+using Xunit;
+
+namespace SolriTia.Tests
+{
+    /// <summary>
+    /// The compiled report gr2rep2.dll built as MainForm.BuildReports builds it (CallsAnalyser's
+    /// compiled-report worker with ReportsWork's data and variables) from calls in groups put in
+    /// place of the database's, and read back as the plain text that the export services write.
+    /// </summary>
+    public class ReportEngineTests
+    {
+        static readonly DateTime Day1 = new DateTime(2011, 11, 16), Day2 = Day1.AddDays(1);
+
+        /// <summary>
+        /// Calls in groups as FillCallsInGroupsTable reads them: group, begin, call length and
+        /// connected length (0: lost). Group 601 has hour 10 first and, in hour 9, one day with an
+        /// answered and a lost call and one day with three answered calls; 602 one lost call at 9.
+        /// </summary>
+        static readonly object[][] Calls =
+        {
+            new object[] { "601", Day1.AddHours(10), 40, 30 },
+            new object[] { "601", Day1.AddHours(9).AddMinutes(10), 40, 30 },
+            new object[] { "601", Day1.AddHours(9).AddMinutes(20), 15, 0 },
+            new object[] { "601", Day2.AddHours(9).AddMinutes(5), 40, 30 },
+            new object[] { "601", Day2.AddHours(9).AddMinutes(15), 40, 30 },
+            new object[] { "601", Day2.AddHours(9).AddMinutes(30), 40, 30 },
+            new object[] { "602", Day1.AddHours(9).AddMinutes(40), 20, 0 },
+        };
+
+        /// <summary>
+        /// The compiled report beside the program, in the folder the tests were built to (not the
+        /// shadow copy they run from).
+        /// </summary>
+        static string CompiledReport
+        {
+            get
+            {
+                string folder = Path.GetDirectoryName(new Uri(typeof(ReportEngineTests).Assembly.CodeBase).LocalPath);
+                return Path.Combine(folder, "CompiledReports", "gr2rep2.dll");
+            }
+        }
+
+        /// <summary>Makes the table empty, with no columns.</summary>
+        static DataTable Reset(string name)
+        {
+            DataTable table = CallsAnalyser.DaldarenDS.Tables[name];
+            table.PrimaryKey = null;
+            table.Clear();
+            table.Columns.Clear();
+            return table;
+        }
+
+        /// <summary>
+        /// Runs the compiled-report worker on the main form's thread as MainForm.RenderTableReport
+        /// does, with the call log (one call, or none) and the calls in groups already loaded, and
+        /// returns its result. The tables and flags it sets are put back afterwards.
+        /// </summary>
+        static StiReport BuildReport(bool withCalls)
+        {
+            // The main form's constructor joins the workers to CallsAnalyser.
+            GC.KeepAlive(TestEnvironment.MainForm);
+            string[] names = { "CallLog", "GroupsList", "CallsInGroup" };
+            DataTable[] saved = names.Select(n => CallsAnalyser.DaldarenDS.Tables[n].Copy()).ToArray();
+            bool[] flags = { CallsAnalyser.DaldarenDSNeedsFill, CallsAnalyser.CallsInGroupTableNeedsFill, PBXWork.CurrPBXHasGRP };
+            StiReport result = null;
+            try
+            {
+                DataTable log = Reset("CallLog");
+                log.Columns.Add("ID", typeof(int));
+                if (withCalls) log.Rows.Add(1);
+                DataTable groups = Reset("GroupsList");
+                groups.Columns.Add("GroupID", typeof(string));
+                groups.Columns.Add("GroupName", typeof(string));
+                groups.PrimaryKey = new[] { groups.Columns["GroupID"] };
+                groups.Rows.Add("601", "Sales");
+                groups.Rows.Add("602", "Support");
+                DataTable calls = Reset("CallsInGroup");
+                calls.Columns.Add("ID", typeof(int));
+                calls.Columns.Add("GroupID", typeof(string));
+                calls.Columns.Add("CallBegin", typeof(DateTime));
+                calls.Columns.Add("CallLength", typeof(int));
+                calls.Columns.Add("ConnLength", typeof(int));
+                calls.Columns.Add("IsAnswered", typeof(short));
+                foreach (string column in new[] { "We", "They", "LineName" })
+                    calls.Columns.Add(column, typeof(string));
+                calls.Columns.Add("Trunk", typeof(int));
+                foreach (object[] call in Calls)
+                    calls.Rows.Add(calls.Rows.Count, call[0], call[1], call[2], call[3], (short)((int)call[3] > 0 ? 1 : 0), "", "", "", 0);
+
+                CallsAnalyser.DaldarenDSNeedsFill = false;
+                CallsAnalyser.CallsInGroupTableNeedsFill = false;
+                CallsAnalyser.GroupCallsByHourNeedsFill = true;
+                PBXWork.CurrPBXHasGRP = true;
+                CurrReportParams.ReportName = "Groups";
+                CurrReportParams.ReportDescription = "Calls per hour";
+                TestEnvironment.OnUiThread(() =>
+                {
+                    CallsAnalyser.RunRenderCompiledReport(CompiledReport);
+                    while (CallsAnalyser.bgwRenderCompiledReport.IsBusy)
+                        Application.DoEvents();
+                    result = CallsAnalyser.repResultReport;
+                });
+                return result;
+            }
+            finally
+            {
+                foreach (DataTable table in saved)
+                    Reset(table.TableName).Merge(table);
+                CallsAnalyser.DaldarenDSNeedsFill = flags[0];
+                CallsAnalyser.CallsInGroupTableNeedsFill = flags[1];
+                PBXWork.CurrPBXHasGRP = flags[2];
+                // Computed from the calls above; the next report computes it again.
+                CallsAnalyser.GroupCallsByHourNeedsFill = true;
+            }
+        }
+
+        /// <summary>The rendered pages, as the text export writes them.</summary>
+        static string[] Pages(StiReport report)
+        {
+            string file = Path.GetTempFileName();
+            report.ExportDocument(new StiTxtExportService(), file, false);
+            string text = File.ReadAllText(file);
+            File.Delete(file);
+            return text.Split('\f');
+        }
+
+        /// <summary>A printed row: its cells as the current culture prints them.</summary>
+        static string Row(params object[] cells)
+        {
+            return string.Join(" | ", cells);
+        }
+
+        [Fact]
+        public void BuiltReportShowsOneRowPerGroupAndTheFooterTotalsOfThoseRows()
+        {
+            string[] pages = Pages(BuildReport(true));
+
+            Assert.Equal(3, pages.Length);
+            // Not registered: the demo watermark stays on the page.
+            Assert.StartsWith("Demo Version", pages[0]);
+            string[] lines = pages[0].Split('\n');
+            // Per group: the average and the maximum over its hours of the per-day numbers of
+            // answered, lost and all calls.
+            Assert.Contains(Row("601", "Sales", 1.5m, 3m, 0.25m, 1m, 1.75m, 3m), lines);
+            Assert.Contains(Row("602", "Support", 0m, 0m, 1m, 1m, 1m, 1m), lines);
+            // The footer: the average and the maximum of the group rows, rounded to 2 places.
+            Assert.Contains(Row(XMLResourceManager.GetStr("ReportAllGroups"), 0.75m, 3m, 0.62m, 1m, 1.38m, 3m), lines);
+            Assert.Contains("Page 1 of 3", lines);
+        }
+
+        [Fact]
+        public void EmptyCallLogGivesTheBlankReport()
+        {
+            string[] pages = Pages(BuildReport(false));
+
+            Assert.Equal(new[] { XMLResourceManager.GetStr("BlankReportDBIsEmpty") + "\n" }, pages);
+        }
+
+        [Fact]
+        public void AllGroupsPageGroupsTheRowsOfEveryGroupByHourInHourOrder()
+        {
+            string[] lines = Pages(BuildReport(true))[2].Split('\n');
+
+            // Hour 9 of both groups makes one row (averages and maxima of the two), before hour 10
+            // although the group rows have hour 10 first.
+            int nine = Array.IndexOf(lines, Row("9 - 10", 1m, 3m, 0.75m, 1m, 1.75m, 3m));
+            int ten = Array.IndexOf(lines, Row("10 - 11", 1m, 1m, 0m, 0m, 1m, 1m));
+            Assert.True(nine >= 0 && ten > nine, string.Join("\n", lines));
+        }
+
+        [Fact]
+        public void TotalsMaxTakesTheNamedHandlersValueOverEveryRowOfTheBand()
+        {
+            StiReport report = BuildReport(true);
+            var band = (StiDataBand)report.GetType().GetField("Данные1").GetValue(report);
+
+            // GetTotal1 gives a group's average of answered calls: 1.5 for 601, 0 for 602.
+            Assert.Equal(1.5m, Totals.Max(band, report, "GetTotal1"));
+        }
+    }
+}

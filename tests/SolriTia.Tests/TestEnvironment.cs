@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using SolriTia.Classes;
+using Xunit;
+
+// The program keeps its state in static classes and shows modal message boxes, so the tests run
+// one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SolriTia.Tests
+{
+    /// <summary>
+    /// Prepares what Program.Main prepares before the main form: a settings folder of the tests'
+    /// own (never the user's), Settings.xml pointing at the Firebird server on this machine and at
+    /// this machine as the Daldaren server, and the language strings. It also answers the
+    /// program's message boxes and keeps their texts, so a test can check which message the
+    /// program showed.
+    /// </summary>
+    static class TestEnvironment
+    {
+        public static readonly string AppData = Path.Combine(Path.GetTempPath(), "SolriTia.Tests." + System.Diagnostics.Process.GetCurrentProcess().Id);
+        public static readonly string SettingsFolder = Path.Combine(AppData, "config", "SolriTia");
+        static readonly List<string> messages = new List<string>();
+        static bool ready;
+        static Control ui;
+        static MainForm mainForm;
+
+        /// <summary>
+        /// The answer given to the next message boxes (OK by default).
+        /// </summary>
+        public static DialogResult MessageBoxAnswer = DialogResult.OK;
+
+        public static void Init()
+        {
+            if (ready) return;
+            ready = true;
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(AppData, "config"));
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(AppData, "data"));
+            WriteSettings();
+            FilesWork.CheckAndCreateSettingsFolder();
+            XMLResourceManager.SetPathToLanguageFolder(Path.Combine(AppFolder, "Localization"));
+            XMLResourceManager.FillLanguageFiles();
+            XMLResourceManager.LoadAllStrings("en.lng");
+            new Thread(AnswerMessageBoxes) { IsBackground = true }.Start();
+            var started = new ManualResetEvent(false);
+            var uiThread = new Thread(() =>
+            {
+                ui = new Control();
+                ui.CreateControl();
+                started.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.Start();
+            started.WaitOne();
+        }
+
+        /// <summary>
+        /// Runs the action on the one thread that owns every form of the tests and pumps its
+        /// messages, as the program's main thread does.
+        /// </summary>
+        public static void OnUiThread(Action action)
+        {
+            Init();
+            ExceptionDispatchInfo error = null;
+            ui.Invoke(new Action(() =>
+            {
+                try { action(); }
+                catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+            }));
+            if (error != null) error.Throw();
+        }
+
+        /// <summary>
+        /// The main form as Program.Main makes it after CheckAndLoadSettings, shown once (its Load
+        /// reads the databases, fills the report tree and shows the blank report of the settings'
+        /// startup mode) and kept for all tests.
+        /// </summary>
+        public static MainForm MainForm
+        {
+            get
+            {
+                OnUiThread(() =>
+                {
+                    if (mainForm != null) return;
+                    Assert.True(MainForm.CheckAndLoadSettings());
+                    mainForm = new MainForm(new Forms.frmSplashScreen());
+                    mainForm.Show();
+                });
+                return mainForm;
+            }
+        }
+
+        public static string AppFolder
+        {
+            get { return Path.GetDirectoryName(typeof(MainForm).Assembly.Location); }
+        }
+
+        /// <summary>
+        /// Settings.xml as the settings form saves it, for this machine's servers.
+        /// </summary>
+        public static void WriteSettings(string dbServer = "localhost", string daldarenServer = "localhost")
+        {
+            Directory.CreateDirectory(SettingsFolder);
+            File.WriteAllText(Path.Combine(SettingsFolder, "Settings.xml"),
+                "<?xml version=\"1.0\" encoding=\"utf-8\" standalone=\"no\"?>\n<Settings>\n" +
+                "  <DatabaseServer name=\"" + dbServer + "\" port=\"3050\" type=\"\" />\n" +
+                "  <DaldarenServer name=\"" + daldarenServer + "\" port=\"\" login=\"admin\" pass=\"admin\" />\n" +
+                "  <CallCodes CityCode=\"495\" IntercityCode=\"8\" MobileCode=\"89\" InternationalCode=\"810\" />\n" +
+                "  <ReportsParameters LanguageFile=\"en.lng\" DefaultReportShowMode=\"TableMode\" WriteLog=\"True\" StartupMode=\"BlankReport\"" +
+                " LastSelectedNodeTag=\"gr2rep2.mrt\" LastReportPeriod=\"LastWeek\" LastReportPeriodFromDate=\"0\" LastReportPeriodToDate=\"0\" />\n" +
+                "</Settings>\n");
+        }
+
+        /// <summary>
+        /// The "caption: text" of every message box shown since the last call.
+        /// </summary>
+        public static List<string> TakeMessages()
+        {
+            lock (messages)
+            {
+                var result = messages.ToList();
+                messages.Clear();
+                return result;
+            }
+        }
+
+        static void AnswerMessageBoxes()
+        {
+            FieldInfo textField = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
+                .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            var answered = new HashSet<Form>();
+            while (true)
+            {
+                Thread.Sleep(100);
+                Form[] open;
+                try { open = Application.OpenForms.Cast<Form>().ToArray(); }
+                catch (InvalidOperationException) { continue; }
+                foreach (Form box in open.Where(f => f.GetType() == textField.DeclaringType && answered.Add(f)))
+                {
+                    lock (messages) messages.Add(box.Text + ": " + textField.GetValue(box));
+                    box.BeginInvoke(new Action(() => box.DialogResult = MessageBoxAnswer));
+                }
+            }
+        }
+    }
+}
