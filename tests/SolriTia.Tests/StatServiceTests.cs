@@ -129,6 +129,8 @@ namespace SolriTia.Tests
         [Fact]
         public void CustomEventXmlIsOneEventElementWithItsParamsAndKeysLeftForTheTracker()
         {
+            // The tracker starts an async operation that xunit's context would wait for.
+            SynchronizationContext.SetSynchronizationContext(null);
             var sb = new StringBuilder();
             using (XmlWriter writer = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
                 NewBuildEvent().WriteToXml(writer, new SoftwareStatisticsTracker());
