@@ -160,6 +160,8 @@ namespace SolriTia
             this.ReportsHelp = new System.Windows.Forms.HelpProvider();
             this.testToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.softwareStatisticsTracker1 = new StatService.SoftwareStatisticsTracker();
+            this.components = new System.ComponentModel.Container();
+            this.components.Add(this.softwareStatisticsTracker1);
             this.tstrMainMenu.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();

@@ -279,6 +279,10 @@ namespace SolriTia
             FilesWork.SaveCurrentDaldarenSettings();
             if (cbPeriod.SelectedIndex != 5)
             {
+                dtpDateFrom.Enabled = false;
+                dtpDateTo.Enabled = false;
+                dtpTimeFrom.Enabled = false;
+                dtpTimeTo.Enabled = false;
                 dtpDateFrom.MinDate = CurrReportParams.DateFrom;
                 dtpDateFrom.MaxDate = CurrReportParams.DateFrom;
                 dtpDateTo.MinDate = CurrReportParams.DateTo;
@@ -287,10 +291,6 @@ namespace SolriTia
                 dtpTimeFrom.Value = CurrReportParams.DateFrom;
                 dtpDateTo.Value = CurrReportParams.DateTo;
                 dtpTimeTo.Value = CurrReportParams.DateTo;
-                dtpDateFrom.Enabled = false;
-                dtpDateTo.Enabled = false;
-                dtpTimeFrom.Enabled = false;
-                dtpTimeTo.Enabled = false;
                 CallsAnalyser.DaldarenDSNeedsFill = true;
             }
             else

@@ -189,13 +189,14 @@ namespace SolriTia.Classes
 
 
             List<string> GroupList;
-            // The group filter applies only when it is shown and has at least one value. A null or
-            // empty value list means every group is included.
+            // The group filter applies only when it is shown and has at least one value: Include keeps
+            // the checked groups, Exclude every group but them. A null or empty value list means every
+            // group is included.
             if ((ReportsFiltersList.GetCurrentFilter().Group.State != FilterState.NoFilter) && (ReportsFiltersList.GetCurrentFilter().Group.FilterValues != null) && (ReportsFiltersList.GetCurrentFilter().Group.FilterValues.Count > 0))
             {
                 // Groups are ordered by GroupID, so the rows come out in the same group order on
                 // every run.
-                GroupList = GroupsList.AsEnumerable().Where(group => ReportsFiltersList.GetCurrentFilter().Group.FilterValues.Contains(group.Field<string>("GroupID"))).OrderBy(group => group.Field<string>("GroupID")).Select(group => group.Field<string>("GroupID")).ToList();
+                GroupList = GroupsList.AsEnumerable().Where(group => ReportsFiltersList.GetCurrentFilter().Group.FilterValues.Contains(group.Field<string>("GroupID")) == (ReportsFiltersList.GetCurrentFilter().Group.State == FilterState.Include)).OrderBy(group => group.Field<string>("GroupID")).Select(group => group.Field<string>("GroupID")).ToList();
             }
             else
             {
