@@ -867,6 +867,7 @@ namespace Reports
                     "LongGroupName",
                     "",
                     "LongGroupName"};
+            this.GroupLoadByHour.GetFilter += new Stimulsoft.Report.Events.StiFilterEventHandler(this.GroupLoadByHour__GetFilter);
             this.DataSources.Add(this.GroupLoadByHour);
             // This is the source that the Данные3 band binds to by name. Hour and HourInString are
             // declared as object, so consumers must not assume a numeric or string type for them.

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using Stimulsoft.Report.Events;
 
 namespace Stimulsoft.Report.Dictionary
 {
@@ -131,8 +132,8 @@ namespace Stimulsoft.Report.Dictionary
     }
 
     /// <summary>
-    /// Rows made from another source of the report (NameInSource): its rows are grouped by the
-    /// values of GroupColumns, one row per group in order of first appearance, then ordered by
+    /// Rows made from another source of the report (NameInSource): the rows that GetFilter keeps
+    /// (it is raised with that source standing on each row) are grouped by the values of GroupColumns, one row per group in order of first appearance, then ordered by
     /// Sort ("ASC"/"DESC", column pairs). Results come in triples (source column, function,
     /// result name): Avg, Max, Min, Sum or Count over the group's rows, or with an empty function
     /// the value of the group's first row. A row holds its group columns and its results.
@@ -143,6 +144,8 @@ namespace Stimulsoft.Report.Dictionary
         public string[] Results = new string[0];
         public string[] Sort = new string[0];
 
+        public event StiFilterEventHandler GetFilter;
+
         public StiVirtualSource(string nameInSource, string name) : base(nameInSource, name)
         {
         }
@@ -151,8 +154,25 @@ namespace Stimulsoft.Report.Dictionary
         {
             StiDataSource parent = report.DataSources[NameInSource];
             DataTable source = parent == null ? null : parent.Table;
-            Table = source == null ? null : Group(source);
+            Table = source == null ? null : Group(Filter(parent));
             Position = 0;
+        }
+
+        private DataTable Filter(StiDataSource parent)
+        {
+            if (GetFilter == null)
+                return parent.Table;
+            DataTable kept = parent.Table.Clone();
+            for (int row = 0; row < parent.Count; row++)
+            {
+                parent.Position = row;
+                var e = new StiFilterEventArgs { Value = true };
+                GetFilter(this, e);
+                if (e.Value)
+                    kept.ImportRow(parent.Table.Rows[row]);
+            }
+            parent.Position = 0;
+            return kept;
         }
 
         private DataTable Group(DataTable source)

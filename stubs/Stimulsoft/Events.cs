@@ -22,8 +22,12 @@ namespace Stimulsoft.Report.Events
 
     public delegate void StiValueEventHandler(object sender, StiValueEventArgs e);
 
+    /// <summary>Whether the row the source stands on is kept (Value, true unless a handler says
+    /// otherwise).</summary>
     public class StiFilterEventArgs : EventArgs
     {
         public bool Value;
     }
+
+    public delegate void StiFilterEventHandler(object sender, StiFilterEventArgs e);
 }

@@ -165,15 +165,19 @@ namespace Stimulsoft.Report
         #region Rendering
         /// <summary>
         /// Binds the data sources, walks the pages and their bands and prints every text as plain
-        /// text lines per page. Data bands print once per row of their source and raise
-        /// BeginRender, Rendering (per row) and EndRender. Texts whose value is a "#%#" placeholder
-        /// get the value of the delegate given by SetText once the rendering has ended.
+        /// text lines per page. The pages that drill-down interactions open are left out, and the
+        /// virtual sources that only their bands use are not bound. Data bands print once per row
+        /// of their source and raise BeginRender, Rendering (per row) and EndRender. Texts whose
+        /// value is a "#%#" placeholder get the value of the delegate given by SetText once the
+        /// rendering has ended.
         /// </summary>
         public void Render(bool showProgressWindow)
         {
+            List<StiPage> pages = PagesToRender();
+            var bandSources = new HashSet<string>(pages.SelectMany(p => p.Components.OfType<StiDataBand>()).Select(b => b.DataSourceName));
             foreach (StiDataSource source in DataSources.Where(s => !(s is StiVirtualSource)).ToList())
                 source.Connect(this);
-            foreach (StiDataSource source in DataSources.Where(s => s is StiVirtualSource).ToList())
+            foreach (StiDataSource source in DataSources.Where(s => s is StiVirtualSource && bandSources.Contains(s.Name)).ToList())
                 source.Connect(this);
 
             RenderedPages = new List<StiRenderedPage>();
@@ -181,10 +185,11 @@ namespace Stimulsoft.Report
             PageNumber = TotalPageCount = ProgressOfRendering = 0;
             if (BeginRender != null) BeginRender(this, EventArgs.Empty);
 
-            for (int i = 0; i < Pages.Count; i++)
+            pageCount = pages.Count;
+            for (int i = 0; i < pages.Count; i++)
             {
                 pageIndex = i;
-                RenderPage(Pages[i]);
+                RenderPage(pages[i]);
             }
             ProgressOfRendering = 100;
 
@@ -199,7 +204,56 @@ namespace Stimulsoft.Report
         }
 
         private List<StiRenderedCell> placeholders;
-        private int pageIndex;
+        private int pageIndex, pageCount;
+        /// <summary>The Guid of the one page a drill-down renders; null for the first render.</summary>
+        private string drillDownPageGuid;
+
+        private static IEnumerable<StiComponent> AllComponents(StiContainer container)
+        {
+            foreach (StiComponent component in container.Components)
+            {
+                yield return component;
+                var inner = component as StiContainer;
+                if (inner != null)
+                    foreach (StiComponent child in AllComponents(inner))
+                        yield return child;
+            }
+        }
+
+        /// <summary>The drill-down's page, or every page that no enabled drill-down names.</summary>
+        private List<StiPage> PagesToRender()
+        {
+            if (drillDownPageGuid != null)
+                return Pages.Where(p => p.Guid == drillDownPageGuid).ToList();
+            var targets = new HashSet<string>(Pages.SelectMany(p => AllComponents(p))
+                .Where(c => c.Interaction != null && c.Interaction.DrillDownEnabled && c.Interaction.DrillDownPageGuid != null)
+                .Select(c => c.Interaction.DrillDownPageGuid));
+            return Pages.Where(p => !targets.Contains(p.Guid)).ToList();
+        }
+
+        /// <summary>
+        /// A drill-down: a new instance of this compiled report with the same data, variables and
+        /// watermarks, and the clicked component's parameters as variables (ReportAlias also names
+        /// it), rendered with only the page whose Guid is given.
+        /// </summary>
+        internal StiReport RenderDrillDown(string pageGuid, Dictionary<string, object> parameters)
+        {
+            var copy = (StiReport)Activator.CreateInstance(GetType());
+            copy.IsCompiled = IsCompiled;
+            copy.ReportName = ReportName;
+            copy.ReportAlias = ReportAlias;
+            copy.RegisteredData.AddRange(RegisteredData);
+            parameters = parameters ?? new Dictionary<string, object>();
+            foreach (KeyValuePair<string, object> variable in values.Concat(parameters))
+                copy[variable.Key] = variable.Value;
+            if (parameters.ContainsKey("ReportAlias"))
+                copy.ReportAlias = Convert.ToString(parameters["ReportAlias"]);
+            for (int i = 0; i < Pages.Count && i < copy.Pages.Count; i++)
+                copy.Pages[i].Watermark = Pages[i].Watermark;
+            copy.drillDownPageGuid = pageGuid;
+            copy.Render(false);
+            return copy;
+        }
         private StiRenderedPage current;
         private double used, headersHeight, contentHeight;
 
@@ -230,7 +284,7 @@ namespace Stimulsoft.Report
                 {
                     source.Position = row;
                     dataBand.InvokeRendering();
-                    ProgressOfRendering = (100 * pageIndex + 100 * row / count) / Pages.Count;
+                    ProgressOfRendering = (100 * pageIndex + 100 * row / count) / pageCount;
                     if (Rendering != null) Rendering(this, EventArgs.Empty);
                     PrintBand(dataBand, page, headers, footers);
                 }
@@ -309,7 +363,7 @@ namespace Stimulsoft.Report
                 if (styled != null && styled.AllowHtmlTags)
                     value = Regex.Replace(value, "<[^>]*>", "");
                 text.TextValue = value;
-                cell = new StiRenderedCell { Text = value, Source = text, PageNumber = PageNumber };
+                cell = new StiRenderedCell { Text = value, Source = text, PageNumber = PageNumber, DrillDownParameters = text.DrillDownParameters };
                 if (styled != null)
                 {
                     var brush = styled.TextBrush as StiSolidBrush;
@@ -395,6 +449,8 @@ namespace Stimulsoft.Report
         public bool Bold;
         public StiSimpleText Source;
         public int PageNumber;
+        /// <summary>The parameters the text's handlers gave this printed copy, for its drill-down.</summary>
+        public Dictionary<string, object> DrillDownParameters;
     }
 
     public class StiPagesCollection : List<StiPage>

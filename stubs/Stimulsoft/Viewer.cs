@@ -1,12 +1,14 @@
 // Stand-in for Stimulsoft Reports.Net (viewer control, tree view, designer window). Written from
 // what the program calls; not the maker's code. The viewer shows the plain text rendering of its
-// report; it has no toolbar, so the Show* button flags are only kept.
+// report and opens a text's drill-down page when it is clicked; it has no toolbar, so the Show*
+// button flags are only kept.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Export;
 
 namespace Stimulsoft.Report.Viewer
@@ -25,6 +27,7 @@ namespace Stimulsoft.Report.Viewer
         {
             view.Paint += PaintView;
             view.DoubleClick += (s, e) => { if (DoubleClickComponent != null) DoubleClickComponent(this, EventArgs.Empty); };
+            view.MouseClick += (s, e) => DrillDown(CellAt(e.Location));
             side.SelectedIndexChanged += (s, e) => ScrollToLine(PageStarts()[Math.Max(0, side.SelectedIndex)]);
             Controls.Add(view);
             Controls.Add(side);
@@ -186,6 +189,52 @@ namespace Stimulsoft.Report.Viewer
                 }
         }
 
+        /// <summary>The printed cell under a point of the view, laid out as PaintView draws it.</summary>
+        private StiRenderedCell CellAt(Point point)
+        {
+            List<KeyValuePair<string, object>> lines = Lines();
+            int i = (point.Y - view.AutoScrollPosition.Y - 5) / LineHeight;
+            var cells = i >= 0 && i < lines.Count ? lines[i].Value as List<StiRenderedCell> : null;
+            if (cells == null)
+                return null;
+            using (Graphics graphics = view.CreateGraphics())
+            using (var regular = new Font("Arial", fontSize))
+            using (var bold = new Font("Arial", fontSize, FontStyle.Bold))
+            {
+                float x = 10, at = point.X - view.AutoScrollPosition.X;
+                foreach (StiRenderedCell cell in cells)
+                {
+                    if (x > 10)
+                        x += graphics.MeasureString(" | ", regular).Width;
+                    float width = graphics.MeasureString(cell.Text, cell.Bold ? bold : regular).Width;
+                    if (at >= x && at < x + width)
+                        return cell;
+                    x += width;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>A printed text with an enabled drill-down opens its page, rendered from a copy
+        /// of the report with the parameters the text was printed with, in a window of its own.</summary>
+        private void DrillDown(StiRenderedCell cell)
+        {
+            StiInteraction interaction = cell == null ? null : cell.Source.Interaction;
+            if (report == null || interaction == null || !interaction.DrillDownEnabled || interaction.DrillDownPageGuid == null)
+                return;
+            ShowInWindow(report.RenderDrillDown(interaction.DrillDownPageGuid, cell.DrillDownParameters), FormWindowState.Normal);
+        }
+
+        private static void ShowInWindow(StiReport shown, FormWindowState state)
+        {
+            var form = new Form { WindowState = state, Width = 800, Height = 600, Text = shown == null ? "" : shown.ReportAlias };
+            var viewer = new StiViewerControl { Dock = DockStyle.Fill };
+            form.Controls.Add(viewer);
+            form.Show();
+            viewer.Report = shown;
+            viewer.SetZoomPageWidth();
+        }
+
         private void ScrollToLine(int line)
         {
             view.AutoScrollPosition = new Point(0, line * LineHeight);
@@ -298,12 +347,7 @@ namespace Stimulsoft.Report.Viewer
         /// <summary>Shows the report in a maximized window of its own.</summary>
         public void InvokeFullScreen()
         {
-            var form = new Form { WindowState = FormWindowState.Maximized, Text = report == null ? "" : report.ReportAlias };
-            var viewer = new StiViewerControl { Dock = DockStyle.Fill };
-            form.Controls.Add(viewer);
-            form.Show();
-            viewer.Report = report;
-            viewer.SetZoomPageWidth();
+            ShowInWindow(report, FormWindowState.Maximized);
         }
 
         /// <summary>The plain view has no page settings; nothing changes.</summary>

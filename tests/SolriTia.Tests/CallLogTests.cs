@@ -230,6 +230,49 @@ namespace SolriTia.Tests
         }
 
         [Fact]
+        public void ExcludedGroupsAreLeftOutOfTheHourlyGroupTable()
+        {
+            WithLastWeek(filter =>
+            {
+                filter.Group.State = FilterState.Exclude;
+                filter.Group.FilterValues = new[] { "GRP0601" }.ToList();
+            }, () =>
+            {
+                CallsAnalyser.FillCallsInGroupsTable(null, null);
+                CallsAnalyser.FillTableCallsByGroup(null, null);
+                Assert.Equal(new[] { "GRP0602" }, Table("GroupCallsByHour").AsEnumerable().Select(r => r.Field<string>("GroupName")).Distinct());
+            });
+        }
+
+        [Fact]
+        public void LeavingOtherPeriodForTodayGivesTodaysDates()
+        {
+            MainForm form = TestEnvironment.MainForm;
+            TestEnvironment.OnUiThread(() =>
+            {
+                var period = TestEnvironment.Field<ComboBox>(form, "cbPeriod");
+                try
+                {
+                    // Other, from yesterday 11:00 to today 10:00, as a user sets it.
+                    period.SelectedIndex = 5;
+                    TestEnvironment.Field<DateTimePicker>(form, "dtpDateFrom").Value = Today.AddDays(-1);
+                    TestEnvironment.Field<DateTimePicker>(form, "dtpTimeFrom").Value = Today.AddHours(11);
+                    TestEnvironment.Field<DateTimePicker>(form, "dtpDateTo").Value = Today;
+                    TestEnvironment.Field<DateTimePicker>(form, "dtpTimeTo").Value = Today.AddHours(10);
+                    Assert.Equal(Today.AddHours(-13), CurrReportParams.DateFrom);
+
+                    period.SelectedIndex = 0;
+                    Assert.Equal(Today, CurrReportParams.DateFrom);
+                    Assert.Equal(Today.AddDays(1), CurrReportParams.DateTo);
+                }
+                finally
+                {
+                    period.SelectedIndex = 2;
+                }
+            });
+        }
+
+        [Fact]
         public void TimeLimitsKeepCallsWithinTheLengthsBoundsIncluded()
         {
             WithLastWeek(filter =>

@@ -2,19 +2,22 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SolriTia.Classes;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Export;
+using Stimulsoft.Report.Viewer;
 using Xunit;
 
 namespace SolriTia.Tests
 {
     /// <summary>
-    /// The compiled report gr2rep2.dll built as MainForm.BuildReports builds it (CallsAnalyser's
-    /// compiled-report worker with ReportsWork's data and variables) from calls in groups put in
-    /// place of the database's, and read back as the plain text that the export services write.
+    /// The compiled report gr2rep2.dll built by the Build report button (MainForm.BuildReports,
+    /// CallsAnalyser's compiled-report worker with ReportsWork's data and variables) from calls in
+    /// groups put in place of the database's, and read back as the plain text that the export
+    /// services write.
     /// </summary>
     public class ReportEngineTests
     {
@@ -36,19 +39,6 @@ namespace SolriTia.Tests
             new object[] { "602", Day1.AddHours(9).AddMinutes(40), 20, 0 },
         };
 
-        /// <summary>
-        /// The compiled report beside the program, in the folder the tests were built to (not the
-        /// shadow copy they run from).
-        /// </summary>
-        static string CompiledReport
-        {
-            get
-            {
-                string folder = Path.GetDirectoryName(new Uri(typeof(ReportEngineTests).Assembly.CodeBase).LocalPath);
-                return Path.Combine(folder, "CompiledReports", "gr2rep2.dll");
-            }
-        }
-
         /// <summary>Makes the table empty, with no columns.</summary>
         static DataTable Reset(string name)
         {
@@ -60,14 +50,13 @@ namespace SolriTia.Tests
         }
 
         /// <summary>
-        /// Runs the compiled-report worker on the main form's thread as MainForm.RenderTableReport
-        /// does, with the call log (one call, or none) and the calls in groups already loaded, and
-        /// returns its result. The tables and flags it sets are put back afterwards.
+        /// Presses Build report with the call log (one call, or none) and the calls in groups
+        /// already loaded, and returns the report the main viewer shows. The tables and flags it
+        /// sets are put back afterwards.
         /// </summary>
         static StiReport BuildReport(bool withCalls)
         {
-            // The main form's constructor joins the workers to CallsAnalyser.
-            GC.KeepAlive(TestEnvironment.MainForm);
+            MainForm form = TestEnvironment.MainForm;
             string[] names = { "CallLog", "GroupsList", "CallsInGroup" };
             DataTable[] saved = names.Select(n => CallsAnalyser.DaldarenDS.Tables[n].Copy()).ToArray();
             bool[] flags = { CallsAnalyser.DaldarenDSNeedsFill, CallsAnalyser.CallsInGroupTableNeedsFill, PBXWork.CurrPBXHasGRP };
@@ -104,10 +93,8 @@ namespace SolriTia.Tests
                 CurrReportParams.ReportDescription = "Calls per hour";
                 TestEnvironment.OnUiThread(() =>
                 {
-                    CallsAnalyser.RunRenderCompiledReport(CompiledReport);
-                    while (CallsAnalyser.bgwRenderCompiledReport.IsBusy)
-                        Application.DoEvents();
-                    result = CallsAnalyser.repResultReport;
+                    TestEnvironment.Handle(form, "btPreview_Click");
+                    result = TestEnvironment.Field<StiViewerControl>(form, "stivReportWindow").Report;
                 });
                 return result;
             }
@@ -144,7 +131,8 @@ namespace SolriTia.Tests
         {
             string[] pages = Pages(BuildReport(true));
 
-            Assert.Equal(3, pages.Length);
+            // The group pages open by drill-down only.
+            Assert.Single(pages);
             // Not registered: the demo watermark stays on the page.
             Assert.StartsWith("Demo Version", pages[0]);
             string[] lines = pages[0].Split('\n');
@@ -154,7 +142,7 @@ namespace SolriTia.Tests
             Assert.Contains(Row("602", "Support", 0m, 0m, 1m, 1m, 1m, 1m), lines);
             // The footer: the average and the maximum of the group rows, rounded to 2 places.
             Assert.Contains(Row(XMLResourceManager.GetStr("ReportAllGroups"), 0.75m, 3m, 0.62m, 1m, 1.38m, 3m), lines);
-            Assert.Contains("Page 1 of 3", lines);
+            Assert.Contains("Page 1 of 1", lines);
         }
 
         [Fact]
@@ -166,15 +154,30 @@ namespace SolriTia.Tests
         }
 
         [Fact]
-        public void AllGroupsPageGroupsTheRowsOfEveryGroupByHourInHourOrder()
+        public void ClickingAGroupShowsTheHoursOfThatGroupOnly()
         {
-            string[] lines = Pages(BuildReport(true))[2].Split('\n');
+            BuildReport(true);
+            string[] lines = null;
+            TestEnvironment.OnUiThread(() =>
+            {
+                // Clicks down the main viewer's first column, as a user would, up to the first
+                // text that opens a drill-down window: group 601's name.
+                var viewer = TestEnvironment.Field<StiViewerControl>(TestEnvironment.MainForm, "stivReportWindow");
+                Control view = viewer.Controls.OfType<Panel>().Single();
+                MethodInfo click = typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                int open = Application.OpenForms.Count;
+                for (int y = 0; y < view.Height && Application.OpenForms.Count == open; y += 4)
+                    click.Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 12, y, 0) });
+                Form window = Application.OpenForms[Application.OpenForms.Count - 1];
+                Assert.Equal("601", window.Text);
+                lines = Pages(window.Controls.OfType<StiViewerControl>().Single().Report)[0].Split('\n');
+                window.Close();
+            });
 
-            // Hour 9 of both groups makes one row (averages and maxima of the two), before hour 10
-            // although the group rows have hour 10 first.
-            int nine = Array.IndexOf(lines, Row("9 - 10", 1m, 3m, 0.75m, 1m, 1.75m, 3m));
-            int ten = Array.IndexOf(lines, Row("10 - 11", 1m, 1m, 0m, 0m, 1m, 1m));
-            Assert.True(nine >= 0 && ten > nine, string.Join("\n", lines));
+            // Hours 9 and 10 of group 601 (the averages and maxima over its days); 602's lost call
+            // at 9 is not counted.
+            Assert.Contains(Row("9 - 10", 2m, 3m, 0.5m, 1m, 2.5m, 3m), lines);
+            Assert.Contains(Row("10 - 11", 1m, 1m, 0m, 0m, 1m, 1m), lines);
         }
 
         [Fact]

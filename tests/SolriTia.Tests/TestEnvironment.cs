@@ -97,6 +97,25 @@ namespace SolriTia.Tests
             }
         }
 
+        /// <summary>A private field of a form, such as one of its controls.</summary>
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>Calls the form's event handler as its button or menu item does.</summary>
+        public static void Handle(object form, string handler)
+        {
+            try
+            {
+                form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+
         public static string AppFolder
         {
             get { return Path.GetDirectoryName(typeof(MainForm).Assembly.Location); }
