@@ -4,10 +4,12 @@
  * 019_StatService/src/SafeNativeMethods.cs). Under Mono on Linux there is no kernel32; this small
  * library, built by StatService.csproj with gcc and mapped by StatService.dll.config, fills the
  * same records with this machine's real values: CPU architecture and count, the kernel release
- * as the version (platform id 4, Unix, so no Windows name is derived from it) and memory/swap
- * from sysinfo().
+ * as the version (platform id 4, Unix, so no Windows name is derived from it), memory/swap
+ * from sysinfo() and the total virtual memory from the process's address space.
  */
+#include <inttypes.h>
 #include <stdint.h>
+#include <stdlib.h>
 #include <string.h>
 #include <unistd.h>
 #include <stdio.h>
@@ -87,6 +89,29 @@ int GetVersionExW(OSVERSIONINFOEXW *info)
     return 1;
 }
 
+/* The size of this process's user address space: the end of its highest mapping in
+ * /proc/self/maps ([vsyscall] aside, a page of kernel space), rounded up to a power of two
+ * (2^47 on x86_64, 2^48 on aarch64 with 48-bit addresses); 0 when maps can't be read. */
+static uint64_t UserAddressSpace(void)
+{
+    FILE *maps = fopen("/proc/self/maps", "r");
+    char *line = NULL;
+    size_t size = 0;
+    uint64_t start, end, top = 0, space = 1;
+    if (!maps)
+        return 0;
+    while (getline(&line, &size, maps) > 0)
+        if (sscanf(line, "%" SCNx64 "-%" SCNx64, &start, &end) == 2 && !strstr(line, "[vsyscall]") && end > top)
+            top = end;
+    free(line);
+    fclose(maps);
+    if (top == 0)
+        return 0;
+    while (space < top)
+        space <<= 1;
+    return space;
+}
+
 int GlobalMemoryStatusEx(MEMORYSTATUSEX *status)
 {
     struct sysinfo si;
@@ -98,11 +123,11 @@ int GlobalMemoryStatusEx(MEMORYSTATUSEX *status)
     status->ullTotalPageFile = (uint64_t)(si.totalram + si.totalswap) * si.mem_unit;
     status->ullAvailPageFile = (uint64_t)(si.freeram + si.bufferram + si.freeswap) * si.mem_unit;
     status->dwMemoryLoad = (uint32_t)(100 - status->ullAvailPhys * 100 / status->ullTotalPhys);
-    /* the process's address-space limit, or the 128 TiB user space of 64-bit Linux */
+    /* the process's address-space limit, or its user address space */
     if (getrlimit(RLIMIT_AS, &rl) == 0 && rl.rlim_cur != RLIM_INFINITY)
         status->ullTotalVirtual = rl.rlim_cur;
-    else
-        status->ullTotalVirtual = (uint64_t)1 << 47;
+    else if ((status->ullTotalVirtual = UserAddressSpace()) == 0)
+        return 0;
     status->ullAvailVirtual = status->ullTotalVirtual;
     status->ullAvailExtendedVirtual = 0;
     return 1;
