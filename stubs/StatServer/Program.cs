@@ -2,9 +2,13 @@
 // talks to. It listens on 127.0.0.1 only and is reached as an HTTP proxy: the tracker runs with
 // http_proxy=http://127.0.0.1:PORT, so requests arrive in absolute form
 // ("POST http://data1.usage-tracker.example/index.php?version=2&key=K HTTP/1.1").
-// index.php: the body (an XML <package> of events) is kept as a file in the folder and the
-// answer is the plain result code "0" (OK). get_settings.php: the answer is a settings text
-// as TrackerSettings parses it. Anything else gets 404.
+// index.php: the answer is a result code as the tracker reads it (GetErrorText): 10 (invalid
+// project) when the query names no product key (key=), else 40 (invalid data package) when the
+// body is not an XML <package> of <event> elements, else 0 (OK), and only then the package is
+// kept in the folder as package-<key>-<time>-<n>.xml. get_settings.php: the answer is the
+// folder's file settings-<key>.txt (lines Name&Value, as TrackerSettings parses them), or,
+// when there is none, empty, which the tracker reads as no settings (its defaults). In file
+// names the key is %-escaped except letters, digits and -._~. Anything else gets 404.
 // Usage: mono StatServer.exe [port (default 18080)] [folder (default ./statserver-packages)]
 using System;
 using System.Globalization;
@@ -12,13 +16,12 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Xml;
 
 namespace StatServer
 {
     static class Program
     {
-        const string SettingsText = "WaitTimeout&86400\r\n";
-
         static int Main(string[] args)
         {
             int port = args.Length > 0 ? int.Parse(args[0], CultureInfo.InvariantCulture) : 18080;
@@ -82,24 +85,52 @@ namespace StatServer
             }
 
             string path = target;
+            string key = "";
             int query = path.IndexOf('?');
             if (query >= 0)
+            {
+                foreach (string parameter in path.Substring(query + 1).Split('&'))
+                    if (parameter.StartsWith("key=", StringComparison.Ordinal))
+                        key = Uri.UnescapeDataString(parameter.Substring(4));
                 path = path.Substring(0, query);
+            }
 
             string status = "200 OK";
             string answer;
             if (path.EndsWith("/index.php", StringComparison.OrdinalIgnoreCase))
             {
-                count++;
-                string file = Path.Combine(folder, "package-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff", CultureInfo.InvariantCulture) + "-" + count.ToString("D3", CultureInfo.InvariantCulture) + ".xml");
-                File.WriteAllBytes(file, body);
-                answer = "0";
-                Console.WriteLine(lines[0] + " -> kept " + Path.GetFileName(file) + " (" + length + " bytes), answered " + answer);
+                if (key.Length == 0)
+                {
+                    answer = "10";
+                    Console.WriteLine(lines[0] + " -> no product key, not kept, answered " + answer);
+                }
+                else if (!IsPackage(body))
+                {
+                    answer = "40";
+                    Console.WriteLine(lines[0] + " -> not a package of events (" + length + " bytes), not kept, answered " + answer);
+                }
+                else
+                {
+                    count++;
+                    string file = Path.Combine(folder, "package-" + Uri.EscapeDataString(key) + "-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff", CultureInfo.InvariantCulture) + "-" + count.ToString("D3", CultureInfo.InvariantCulture) + ".xml");
+                    File.WriteAllBytes(file, body);
+                    answer = "0";
+                    Console.WriteLine(lines[0] + " -> kept " + Path.GetFileName(file) + " (" + length + " bytes), answered " + answer);
+                }
             }
             else if (path.EndsWith("/get_settings.php", StringComparison.OrdinalIgnoreCase))
             {
-                answer = SettingsText;
-                Console.WriteLine(lines[0] + " -> answered settings");
+                string file = Path.Combine(folder, "settings-" + Uri.EscapeDataString(key) + ".txt");
+                if (key.Length > 0 && File.Exists(file))
+                {
+                    answer = File.ReadAllText(file);
+                    Console.WriteLine(lines[0] + " -> answered " + Path.GetFileName(file));
+                }
+                else
+                {
+                    answer = "";
+                    Console.WriteLine(lines[0] + " -> no settings kept for this key, answered empty");
+                }
             }
             else
             {
@@ -111,6 +142,28 @@ namespace StatServer
             byte[] answerBytes = Encoding.UTF8.GetBytes(answer);
             Write(stream, "HTTP/1.1 " + status + "\r\nContent-Type: text/plain; charset=utf-8\r\nContent-Length: " + answerBytes.Length + "\r\nConnection: close\r\n\r\n");
             stream.Write(answerBytes, 0, answerBytes.Length);
+        }
+
+        // The tracker's package: an XML document whose root <package> holds one or more <event>
+        // elements and nothing else.
+        static bool IsPackage(byte[] body)
+        {
+            XmlDocument document = new XmlDocument();
+            try
+            {
+                document.Load(new MemoryStream(body));
+            }
+            catch (XmlException)
+            {
+                return false;
+            }
+            XmlElement root = document.DocumentElement;
+            if (root.Name != "package" || !root.HasChildNodes)
+                return false;
+            foreach (XmlNode node in root.ChildNodes)
+                if (node.NodeType != XmlNodeType.Element || node.Name != "event")
+                    return false;
+            return true;
         }
 
         // Reads up to the blank line that ends the request head; null if the peer closed first.
