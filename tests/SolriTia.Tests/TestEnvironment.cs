@@ -1,31 +1,47 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using SolriTia.Classes;
 using Xunit;
+using Xunit.Abstractions;
 
 // The program keeps its state in static classes and shows modal message boxes, so the tests run
-// one at a time.
+// one at a time; File › Exit ends the program's thread, so ExitTests run last.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("SolriTia.Tests.ExitTestsLast", "SolriTia.Tests")]
 
 namespace SolriTia.Tests
 {
+    public class ExitTestsLast : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+        {
+            return testCollections.OrderBy(c => c.DisplayName.EndsWith(".ExitTests"));
+        }
+    }
+
     /// <summary>
-    /// Prepares what Program.Main prepares before the main form: a settings folder of the tests'
-    /// own (never the user's), Settings.xml pointing at the Firebird server on this machine and at
-    /// this machine as the Daldaren server, and the language strings. It also answers the
-    /// program's message boxes and keeps their texts, so a test can check which message the
-    /// program showed.
+    /// Prepares what Program.Main and start.sh prepare before the main form: a settings folder of
+    /// the tests' own (never the user's), Settings.xml pointing at the Firebird server on this
+    /// machine and at this machine as the Daldaren server, the language strings, and the
+    /// statistics server stand-in (stubs/StatServer) on a free port, reached as the default proxy
+    /// as start.sh's http_proxy makes it. It also answers the program's message boxes and keeps
+    /// their texts, so a test can check which message the program showed.
     /// </summary>
     static class TestEnvironment
     {
         public static readonly string AppData = Path.Combine(Path.GetTempPath(), "SolriTia.Tests." + System.Diagnostics.Process.GetCurrentProcess().Id);
         public static readonly string SettingsFolder = Path.Combine(AppData, "config", "SolriTia");
+        public static readonly string StatPackages = Path.Combine(AppData, "statserver-packages");
         static readonly List<string> messages = new List<string>();
         static bool ready;
         static Control ui;
@@ -48,6 +64,7 @@ namespace SolriTia.Tests
             XMLResourceManager.FillLanguageFiles();
             XMLResourceManager.LoadAllStrings("en.lng");
             new Thread(AnswerMessageBoxes) { IsBackground = true }.Start();
+            StartStatServer();
             var started = new ManualResetEvent(false);
             var uiThread = new Thread(() =>
             {
@@ -59,6 +76,40 @@ namespace SolriTia.Tests
             uiThread.SetApartmentState(ApartmentState.STA);
             uiThread.Start();
             started.WaitOne();
+        }
+
+        static void StartStatServer()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Process server = Process.Start(new ProcessStartInfo("mono", "StatServer.exe " + port + " \"" + StatPackages + "\"")
+                { WorkingDirectory = AppFolder, UseShellExecute = false, RedirectStandardOutput = true });
+            server.BeginOutputReadLine();
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => server.Kill();
+            for (int i = 0; i < 300; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", port)) break; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port + "/");
+        }
+
+        /// <summary>
+        /// The names of the events in the packages that the statistics server kept for the
+        /// product key, once one named last is among them (up to 20 s).
+        /// </summary>
+        public static string[] KeptEvents(string productKey, string last)
+        {
+            string[] names = new string[0];
+            for (int i = 0; i < 200 && !names.Contains(last); i++)
+            {
+                Thread.Sleep(100);
+                names = Directory.GetFiles(StatPackages, "package-" + productKey + "-*.xml").OrderBy(f => f)
+                    .SelectMany(f => XElement.Load(f).Elements("event")).Select(e => (string)e.Attribute("name")).ToArray();
+            }
+            return names;
         }
 
         /// <summary>
@@ -114,6 +165,32 @@ namespace SolriTia.Tests
             {
                 ExceptionDispatchInfo.Capture(e.InnerException).Throw();
             }
+        }
+
+        /// <summary>
+        /// Calls the form's handler as its button does; the first window of type T that it opens
+        /// (not a message box) is given to act, which closes it. Fails if no such window opened.
+        /// </summary>
+        public static void HandleDialog<T>(object form, string handler, Action<T> act) where T : Form
+        {
+            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            ExceptionDispatchInfo error = null;
+            T shown = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    shown = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !before.Contains(f) && !f.GetType().Name.StartsWith("MessageBox"));
+                    if (shown == null) return;
+                    timer.Stop();
+                    try { act(shown); }
+                    catch (Exception ex) { error = ExceptionDispatchInfo.Capture(ex); shown.Close(); }
+                };
+                timer.Start();
+                Handle(form, handler);
+            }
+            if (error != null) error.Throw();
+            Assert.True(shown != null, handler + " showed no " + typeof(T).Name);
         }
 
         public static string AppFolder
