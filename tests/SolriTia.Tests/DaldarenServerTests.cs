@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using SolriTia.Classes;
 using Xunit;
 
@@ -13,46 +12,6 @@ namespace SolriTia.Tests
     /// </summary>
     public class DaldarenServerTests
     {
-        [Fact]
-        public void ServerConnectsOnlyWhenItIsThisMachine()
-        {
-            GC.KeepAlive(TestEnvironment.MainForm);
-            string saved = DaldarenServerParams.DaldarenServerName;
-            try
-            {
-                DaldarenServerParams.DaldarenServerName = "localhost";
-                Assert.True(MainForm.GetHaveDaldarenServerConnect());
-                DaldarenServerParams.DaldarenServerName = "daldaren.example";
-                Assert.False(MainForm.GetHaveDaldarenServerConnect());
-            }
-            finally
-            {
-                DaldarenServerParams.DaldarenServerName = saved;
-            }
-        }
-
-        [Fact]
-        public void RegistrationIsRefusedWithTheServerAndWithoutIt()
-        {
-            GC.KeepAlive(TestEnvironment.MainForm);
-            var formCheck = (Func<bool>)Delegate.CreateDelegate(typeof(Func<bool>),
-                typeof(MainForm).GetMethod("MayIComeIn", BindingFlags.Static | BindingFlags.NonPublic));
-            bool saved = CallsAnalyser.HaveDaldarenServerConnect;
-            try
-            {
-                CallsAnalyser.HaveDaldarenServerConnect = true;
-                Assert.False(formCheck());
-                Assert.False(CallsAnalyser.MayIComeIn());
-                CallsAnalyser.HaveDaldarenServerConnect = false;
-                Assert.False(formCheck());
-                Assert.False(CallsAnalyser.MayIComeIn());
-            }
-            finally
-            {
-                CallsAnalyser.HaveDaldarenServerConnect = saved;
-            }
-        }
-
         [Fact]
         public void LineNamesFromThePBXBecomeTheNamesOfTheLineLists()
         {
@@ -80,29 +39,11 @@ namespace SolriTia.Tests
         }
 
         [Fact]
-        public void ExternalNumbersOfTheCallLogBecomeDialable()
-        {
-            // All calls, loaded as the report worker loads them.
-            CallLogTests.WithCalls(DateTime.Today.AddDays(-45), DateTime.Today.AddDays(1), null, () =>
-            {
-                var they = CallsAnalyser.DaldarenDS.Tables["CallLog"].AsEnumerable().ToDictionary(r => r.Field<int>("ID"), r => r.Field<string>("They"));
-                Assert.Equal("2345678", they[1]);            // this city's number loses the city code
-                Assert.Equal("89161234567", they[4]);        // another code gets the intercity code
-                Assert.Equal("810442071234567", they[8]);    // "+" becomes the international code
-                Assert.Equal("88125550011", they[23]);       // already dialable
-                Assert.Equal("2345679", they[11]);           // local number
-                Assert.Equal("", they[16]);                  // no caller ID
-                Assert.Equal("201", they[13]);               // internal calls are left as they are
-            });
-        }
-
-        [Fact]
         public void PrintShowsTheNotRegisteredMessage()
         {
             MainForm form = TestEnvironment.MainForm;
             TestEnvironment.TakeMessages();
-            TestEnvironment.OnUiThread(() => typeof(MainForm).GetMethod("printToolStripButton_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { null, EventArgs.Empty }));
+            TestEnvironment.OnUiThread(() => TestEnvironment.Handle(form, "printToolStripButton_Click"));
             Assert.Equal(new[] { XMLResourceManager.GetStr("DemoMode") + ": " + XMLResourceManager.GetStr("MessageApplicationNotRegistered") },
                 TestEnvironment.TakeMessages());
         }

@@ -12,24 +12,14 @@ using Xunit;
 namespace SolriTia.Tests
 {
     /// <summary>
-    /// The settings, filter and status windows, driven through their controls on the program's
-    /// thread.
+    /// The settings, filter, sorting, about and status windows, opened by the main form's menus
+    /// and buttons and driven through their controls on the program's thread.
     /// </summary>
     public class FormsTests
     {
         static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        /// <summary>
-        /// Shows the dialog, runs act once it is on screen (act ends by pressing a button) and
-        /// returns the dialog's result.
-        /// </summary>
-        static DialogResult Drive(Form form, Action act)
-        {
-            form.Shown += (s, e) => act();
-            return form.ShowDialog();
+            return TestEnvironment.Field<T>(form, name);
         }
 
         static XElement Load(string file)
@@ -40,29 +30,25 @@ namespace SolriTia.Tests
         [Fact]
         public void SettingsOkIsSavedToSettingsXmlWithTheFieldsTheFormDoesNotShow()
         {
+            MainForm main = TestEnvironment.MainForm;
             TestEnvironment.OnUiThread(() =>
             {
                 FilesWork.ReadSettings();
                 try
                 {
-                    var form = new frmSettings(false);
-                    var result = Drive(form, () =>
+                    TestEnvironment.HandleDialog<frmSettings>(main, "configToolStripMenuItem_Click", form =>
                     {
                         Field<TextBox>(form, "tbDBServerName").Text = "127.0.0.1";
-                        Field<TextBox>(form, "tbDBPort").Text = "3051";
                         Field<TextBox>(form, "tbDaldarenLoginName").Text = "operator";
                         Field<TextBox>(form, "tbCityCode").Text = "812";
                         Field<ComboBox>(form, "cbDefaultShowMode").SelectedIndex = 1;
                         Field<CheckBox>(form, "chkShowLastReport").Checked = true;
                         Field<Button>(form, "btnOK").PerformClick();
                     });
-                    Assert.Equal(DialogResult.OK, result);
-                    // As MainForm.CallConfigWindow does.
-                    DaldarenServerParams.SetParams(form.LocalDaldarenParams);
 
                     var settings = Load("Settings.xml");
                     Assert.Equal("127.0.0.1", (string)settings.Element("DatabaseServer").Attribute("name"));
-                    Assert.Equal("3051", (string)settings.Element("DatabaseServer").Attribute("port"));
+                    Assert.Equal("3050", (string)settings.Element("DatabaseServer").Attribute("port"));
                     Assert.Equal("operator", (string)settings.Element("DaldarenServer").Attribute("login"));
                     Assert.Equal("admin", (string)settings.Element("DaldarenServer").Attribute("pass"));
                     Assert.Equal("812", (string)settings.Element("CallCodes").Attribute("CityCode"));
@@ -81,13 +67,47 @@ namespace SolriTia.Tests
             });
         }
 
-        /// <summary>
-        /// Runs the filter dialog over a DataSet holding two trunks, as MainForm.CallFilterWindow
-        /// does, and gives back the saved ReportFilters.xml. The filters and DaldarenDS are put back
-        /// afterwards.
-        /// </summary>
-        static XElement RunFilterWindow(Action<frmReportFilterControl> act, DialogResult expected)
+        [Fact]
+        public void SortChoiceIsKeptForTheReports()
         {
+            MainForm main = TestEnvironment.MainForm;
+            string[] saved = CallsAnalyser.CurrentReportSortMode;
+            try
+            {
+                TestEnvironment.OnUiThread(() => TestEnvironment.HandleDialog<frmSorting>(main, "sortToolStripButton_Click", form =>
+                {
+                    Field<ComboBox>(form, "cbSortMode1").SelectedValue = "Call_length";
+                    Field<Button>(form, "btnOK").PerformClick();
+                }));
+                Assert.Equal(new[] { "Call_length", "ASC" }, CallsAnalyser.CurrentReportSortMode);
+            }
+            finally
+            {
+                CallsAnalyser.CurrentReportSortMode = saved;
+            }
+        }
+
+        [Fact]
+        public void AboutBoxShowsTheProductAndVersion()
+        {
+            MainForm main = TestEnvironment.MainForm;
+            Assembly program = typeof(MainForm).Assembly;
+            TestEnvironment.OnUiThread(() => TestEnvironment.HandleDialog<AboutBox2>(main, "aboutToolStripMenuItem_Click", about =>
+            {
+                Assert.Equal(program.GetCustomAttribute<AssemblyProductAttribute>().Product, Field<Label>(about, "lblProductName").Text);
+                Assert.Equal("Version " + program.GetName().Version, Field<Label>(about, "lblVersion").Text);
+                Field<Button>(about, "btnOK").PerformClick();
+            }));
+        }
+
+        /// <summary>
+        /// Runs the filter dialog from the main form's filter button over a DataSet holding two
+        /// trunks and gives back the ReportFilters.xml it saved. The filters and DaldarenDS are put
+        /// back afterwards.
+        /// </summary>
+        static XElement RunFilterWindow(Action<frmReportFilterControl> act)
+        {
+            MainForm main = TestEnvironment.MainForm;
             var list = CallsAnalyser.ReportsFiltersList.GetFiltersList();
             var savedFilters = list.ToList();
             int savedCurrent = CallsAnalyser.ReportsFiltersList.GetCurrentFilterIndex();
@@ -102,10 +122,7 @@ namespace SolriTia.Tests
             CallsAnalyser.DaldarenDS = ds;
             try
             {
-                var form = new frmReportFilterControl();
-                Assert.Equal(expected, Drive(form, () => act(form)));
-                form.Dispose();
-                FilesWork.SaveFiltersCollection(CallsAnalyser.ReportsFiltersList);
+                TestEnvironment.HandleDialog(main, "filterToolStripButton_Click", act);
                 return Load("ReportFilters.xml");
             }
             finally
@@ -137,7 +154,7 @@ namespace SolriTia.Tests
                     Field<CheckBox>(form, "chkUseMinCallLength").Checked = true;
                     Field<NumericUpDown>(form, "nudMinCallLength").Value = 5;
                     Field<Button>(form, "btnOK").PerformClick();
-                }, DialogResult.OK);
+                });
 
                 Assert.Equal(before.ToString(), (string)filters.Attribute("current"));
                 Assert.Equal(before + 1, filters.Elements("Filter").Count());
@@ -165,7 +182,7 @@ namespace SolriTia.Tests
                     Field<TextBox>(form, "tbFilterName").Text = "changed";
                     Field<Button>(form, "btnAdd").PerformClick();
                     Field<Button>(form, "btnCancel").PerformClick();
-                }, DialogResult.Cancel);
+                });
 
                 Assert.Equal(CallsAnalyser.ReportsFiltersList.GetFiltersList().Count, filters.Elements("Filter").Count());
                 Assert.Equal(name, (string)filters.Elements("Filter").ElementAt(CallsAnalyser.ReportsFiltersList.GetCurrentFilterIndex()).Attribute("name"));

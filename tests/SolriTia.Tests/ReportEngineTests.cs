@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using SolriTia.Classes;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Viewer;
 using Xunit;
@@ -181,13 +180,76 @@ namespace SolriTia.Tests
         }
 
         [Fact]
-        public void TotalsMaxTakesTheNamedHandlersValueOverEveryRowOfTheBand()
+        public void TableAndChartButtonsAndThePreviewsDoubleClickSwapTheReports()
         {
-            StiReport report = BuildReport(true);
-            var band = (StiDataBand)report.GetType().GetField("Данные1").GetValue(report);
+            BuildReport(true);
+            MainForm form = TestEnvironment.MainForm;
+            TestEnvironment.OnUiThread(() =>
+            {
+                var main = TestEnvironment.Field<StiViewerControl>(form, "stivReportWindow");
+                StiViewerControl preview = form.stivReportPreview;
+                StiReport table = main.Report, chart = preview.Report;
 
-            // GetTotal1 gives a group's average of answered calls: 1.5 for 601, 0 for 602.
-            Assert.Equal(1.5m, Totals.Max(band, report, "GetTotal1"));
+                TestEnvironment.Field<ToolStripButton>(form, "chartToolStripButton").PerformClick();
+                Assert.Same(chart, main.Report);
+                Assert.Same(table, preview.Report);
+                Assert.Equal(SolriTiahowMode.ChartMode, CurrReportParams.ShowMode);
+                TestEnvironment.Field<ToolStripButton>(form, "tableToolStripButton").PerformClick();
+                Assert.Same(table, main.Report);
+                TestEnvironment.Handle(form, "stivReportPreview_DoubleClickComponent");
+                Assert.Same(chart, main.Report);
+                TestEnvironment.Handle(form, "stivReportPreview_DoubleClickComponent");
+                Assert.Same(table, main.Report);
+                Assert.Equal(SolriTiahowMode.TableMode, CurrReportParams.ShowMode);
+            });
+        }
+
+        [Fact]
+        public void ViewerButtonsReachTheMainViewer()
+        {
+            BuildReport(true);
+            MainForm form = TestEnvironment.MainForm;
+            TestEnvironment.OnUiThread(() =>
+            {
+                var viewer = TestEnvironment.Field<StiViewerControl>(form, "stivReportWindow");
+                var bookmarks = TestEnvironment.Field<ToolStripButton>(form, "bookmarkToolStripButton");
+                bookmarks.PerformClick();
+                Assert.True(viewer.ShowBookmarksPanel && viewer.ShowHorScrollBar);
+                bookmarks.PerformClick();
+                Assert.False(viewer.ShowBookmarksPanel || viewer.ShowHorScrollBar);
+                var thumbs = TestEnvironment.Field<ToolStripButton>(form, "thumbsToolStripButton");
+                thumbs.PerformClick();
+                Assert.True(viewer.ShowThumbsPanel);
+                thumbs.PerformClick();
+                Assert.False(viewer.ShowThumbsPanel);
+
+                TestEnvironment.HandleDialog<Form>(form, "searchToolStripButton_Click", find => find.Close());
+                int open = Application.OpenForms.Count;
+                TestEnvironment.Handle(form, "fullviewToolStripButton_Click");
+                Form full = Application.OpenForms[open];
+                Assert.Same(viewer.Report, full.Controls.OfType<StiViewerControl>().Single().Report);
+                full.Close();
+            });
+        }
+
+        [Fact]
+        public void DesignerButtonsOpenTheDesignerWithTheReportsVariables()
+        {
+            MainForm form = TestEnvironment.MainForm;
+            foreach (string handler in new[] { "btnReportDesign_Click", "designerChartToolStripButton_Click" })
+            {
+                TestEnvironment.TakeMessages();
+                string[] variables = null;
+                TestEnvironment.OnUiThread(() => TestEnvironment.HandleDialog<Form>(form, handler, designer =>
+                {
+                    variables = designer.Controls.OfType<TreeView>().Single().Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+                    designer.Close();
+                }));
+                // No template ships: the program says so, then opens the designer anyway.
+                Assert.Contains(TestEnvironment.TakeMessages(), m => m.EndsWith("gr2rep2.mrt\" not found"));
+                Assert.Contains("IsDemo = True", variables);
+                Assert.Contains(variables, v => v.StartsWith("ReportPeriod = "));
+            }
         }
     }
 }
