@@ -3,8 +3,14 @@
 # the Firebird server with the sample calls (db/setup.sh), the statistics server stand-in on
 # 127.0.0.1:18080 reached as the HTTP proxy, and on first start a Settings.xml that points the
 # program at this machine's servers. Under the current DISPLAY, or xvfb-run when there is none.
+# The build compiles the help with chmcmd (fp-utils); Mono's Help.ShowHelp starts $MONO_HELP_VIEWER
+# with the .chm file, here xchm.
 set -e
 cd "$(dirname "$0")"
+if ! dpkg -s fp-utils xchm > /dev/null 2>&1; then
+	apt-get update
+	DEBIAN_FRONTEND=noninteractive apt-get install -y fp-utils xchm
+fi
 bash db/setup.sh
 dotnet build SolriTia.sln
 PORT=18080
@@ -25,6 +31,6 @@ if [ ! -f "$SETTINGS" ]; then
 </Settings>
 XML
 fi
-export MONO_IOMAP=all http_proxy=http://127.0.0.1:$PORT
+export MONO_IOMAP=all http_proxy=http://127.0.0.1:$PORT MONO_HELP_VIEWER=${MONO_HELP_VIEWER:-xchm}
 cd 018_SolriTia/bin/Debug/net48
 if [ -n "$DISPLAY" ]; then exec mono SolriTia.exe; else exec xvfb-run -a mono SolriTia.exe; fi
