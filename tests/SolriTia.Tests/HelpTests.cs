@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using SolriTia.Classes;
 using Xunit;
@@ -31,8 +30,7 @@ namespace SolriTia.Tests
                 {
                     File.Delete(opened);
                     DaldarenServerParams.LanguageFile = languageFile;
-                    TestEnvironment.OnUiThread(() => typeof(MainForm).GetMethod("helpToolStripButton_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(form, new object[] { null, EventArgs.Empty }));
+                    TestEnvironment.OnUiThread(() => TestEnvironment.Handle(form, "helpToolStripButton_Click"));
                     for (int i = 0; i < 100 && !File.Exists(opened); i++)
                         Thread.Sleep(100);
                     string file = File.ReadAllText(opened).Trim();
