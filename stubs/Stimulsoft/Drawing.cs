@@ -64,19 +64,9 @@ namespace Stimulsoft.Base.Drawing
 
 namespace Stimulsoft.Base.Localization
 {
-    /// <summary>
-    /// The viewer's localization: the file the program names is read as XML and kept, so the
-    /// configuration can remember it. An empty file name means the built-in (English) texts.
-    /// </summary>
-    public static class StiLocalization
+    // Nothing of this namespace is called; the report class names it in a using line.
+    internal static class NamespaceMarker
     {
-        public static string FileName = "";
-
-        public static void Load(string fileName)
-        {
-            new System.Xml.XmlDocument().Load(fileName);
-            FileName = fileName;
-        }
     }
 }
 

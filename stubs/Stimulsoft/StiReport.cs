@@ -12,7 +12,6 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Xml;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
@@ -513,10 +512,13 @@ namespace Stimulsoft.Report
 
     /// <summary>
     /// The viewer's settings: the localization file in use, kept in a small XML file in the
-    /// user's application data folder.
+    /// user's application data folder. A localization file is read as XML when it is loaded; an
+    /// empty file name means the built-in (English) texts.
     /// </summary>
     public static class StiConfig
     {
+        private static string localization = "";
+
         private static string FileName
         {
             get { return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Stimulsoft"), "StiConfig.xml"); }
@@ -528,9 +530,9 @@ namespace Stimulsoft.Report
                 return;
             var doc = new XmlDocument();
             doc.Load(FileName);
-            string localization = doc.DocumentElement.GetAttribute("Localization");
-            if (localization.Length > 0 && File.Exists(localization))
-                StiLocalization.Load(localization);
+            string saved = doc.DocumentElement.GetAttribute("Localization");
+            if (saved.Length > 0 && File.Exists(saved))
+                LoadLocalization(saved);
         }
 
         public static void Save()
@@ -538,19 +540,20 @@ namespace Stimulsoft.Report
             Directory.CreateDirectory(Path.GetDirectoryName(FileName));
             var doc = new XmlDocument();
             XmlElement root = doc.CreateElement("StiConfig");
-            root.SetAttribute("Localization", StiLocalization.FileName);
+            root.SetAttribute("Localization", localization);
             doc.AppendChild(root);
             doc.Save(FileName);
         }
 
         public static void LoadLocalization(string fileName)
         {
-            StiLocalization.Load(fileName);
+            new XmlDocument().Load(fileName);
+            localization = fileName;
         }
 
         public static void LoadDefaultLocalization()
         {
-            StiLocalization.FileName = "";
+            localization = "";
         }
     }
 }
