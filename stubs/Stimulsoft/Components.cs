@@ -199,9 +199,11 @@ namespace Stimulsoft.Report.Components
 
     public enum StiSystemTextType { Expression, DataColumn }
 
-    public enum StiTextQuality { Standard, Wysiwyg }
+    // Wysiwyg keeps its number, so a quality left unset stays 0.
+    public enum StiTextQuality { Wysiwyg = 1 }
 
-    public enum StiConditionPermissions { None, All }
+    // All keeps its number: ApplyFont sets the font only when it is given All.
+    public enum StiConditionPermissions { All = 1 }
 
     public static class StiConditionHelper
     {

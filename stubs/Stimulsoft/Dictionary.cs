@@ -16,7 +16,7 @@ namespace Stimulsoft.Report.Dictionary
         public StiVariablesCollection Variables = new StiVariablesCollection();
     }
 
-    public enum StiVariableInitBy { Value, Expression }
+    public enum StiVariableInitBy { Value }
 
     public class StiVariable
     {

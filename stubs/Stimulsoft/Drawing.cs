@@ -16,14 +16,15 @@ namespace Stimulsoft.Base.Drawing
         }
     }
 
-    public enum StiTextHorAlignment { Left, Center, Right, Width }
+    // The alignments the report names keep their numbers, so an alignment left unset stays 0.
+    public enum StiTextHorAlignment { Center = 1, Right = 2 }
 
-    public enum StiVertAlignment { Top, Center, Bottom }
+    public enum StiVertAlignment { Center = 1 }
 
-    public enum StiPenStyle { Solid, Dash, DashDot, DashDotDot, Dot, Double, None }
+    public enum StiPenStyle { Solid }
 
     [System.Flags]
-    public enum StiBorderSides { None = 0, Top = 1, Left = 2, Right = 4, Bottom = 8, All = 15 }
+    public enum StiBorderSides { None = 0, All = 15 }
 
     public abstract class StiBrush
     {

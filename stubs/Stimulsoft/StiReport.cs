@@ -478,9 +478,9 @@ namespace Stimulsoft.Report
         public Image Image;
     }
 
-    public enum StiReportUnitType { Centimeters, HundredthsOfInch, Inches, Millimeters }
+    public enum StiReportUnitType { Centimeters }
 
-    public enum StiReportLanguageType { CS, VB }
+    public enum StiReportLanguageType { CS }
 
     /// <summary>
     /// Totals over a data band, computed when asked: the named GetTotal handler of the report is
@@ -560,7 +560,8 @@ namespace Stimulsoft.Report
 
 namespace Stimulsoft.Report.Engine
 {
-    public enum StiEngineVersion { EngineV1, EngineV2 }
+    // EngineV2 keeps its number, so a version left unset stays 0.
+    public enum StiEngineVersion { EngineV2 = 1 }
 }
 
 namespace Stimulsoft.Report.Print

@@ -13,7 +13,7 @@ using Stimulsoft.Report.Export;
 
 namespace Stimulsoft.Report.Viewer
 {
-    public enum StiPageViewMode { Single, Continuous, MultiplePages }
+    public enum StiPageViewMode { Single }
 
     public class StiViewerControl : UserControl
     {
