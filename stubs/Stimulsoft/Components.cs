@@ -174,13 +174,14 @@ namespace Stimulsoft.Report.Components
         public bool ImageTiling;
     }
 
+    /// <summary>The engine reads a page's top and bottom margins; the others are not kept.</summary>
     public class StiMargins
     {
-        public double Left, Right, Top, Bottom;
+        public double Top, Bottom;
 
         public StiMargins(double left, double right, double top, double bottom)
         {
-            Left = left; Right = right; Top = top; Bottom = bottom;
+            Top = top; Bottom = bottom;
         }
     }
 

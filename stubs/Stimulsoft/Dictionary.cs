@@ -21,21 +21,18 @@ namespace Stimulsoft.Report.Dictionary
     public class StiVariable
     {
         public string Name;
-        public Type Type;
         public object ValueObject;
 
         public StiVariable(string category, string name, string alias, string description, Type type, string value,
             bool readOnly, StiVariableInitBy initBy, bool requestFromUser)
         {
             Name = name;
-            Type = type;
             ValueObject = type == typeof(string) ? value : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
 
         internal StiVariable(string name, object value)
         {
             Name = name;
-            Type = value == null ? typeof(object) : value.GetType();
             ValueObject = value;
         }
     }
@@ -58,14 +55,15 @@ namespace Stimulsoft.Report.Dictionary
         }
     }
 
+    /// <summary>A column of a data source; the designer window lists its name and type.</summary>
     public class StiDataColumn
     {
-        public string NameInSource, Name, Alias;
+        public string Name;
         public Type Type;
 
         public StiDataColumn(string nameInSource, string name, string alias, Type type)
         {
-            NameInSource = nameInSource; Name = name; Alias = alias; Type = type;
+            Name = name; Type = type;
         }
     }
 

@@ -5,14 +5,15 @@ using System.Drawing.Text;
 
 namespace Stimulsoft.Base.Drawing
 {
-    /// <summary>A rectangle in report units (centimetres in the report here).</summary>
+    /// <summary>A rectangle in report units (centimetres in the report here). The engine reads the
+    /// position and the height; the width is not kept.</summary>
     public struct RectangleD
     {
-        public double X, Y, Width, Height;
+        public double X, Y, Height;
 
         public RectangleD(double x, double y, double width, double height)
         {
-            X = x; Y = y; Width = width; Height = height;
+            X = x; Y = y; Height = height;
         }
     }
 
@@ -40,25 +41,21 @@ namespace Stimulsoft.Base.Drawing
         }
     }
 
+    /// <summary>The plain text output draws no borders; nothing of a border is kept.</summary>
     public class StiBorder
     {
-        public StiBorderSides Side;
-
         public StiBorder(StiBorderSides side, Color color, double size, StiPenStyle style, bool dropShadow,
             double shadowSize, StiBrush shadowBrush, bool topmost)
         {
-            Side = side;
         }
     }
 
+    /// <summary>The plain text output neither wraps nor turns texts; nothing of the options is kept.</summary>
     public class StiTextOptions
     {
-        public bool WordWrap;
-
         public StiTextOptions(bool rightToLeft, bool lineLimit, bool wordWrap, float angle, HotkeyPrefix hotkeyPrefix,
             StringTrimming trimming)
         {
-            WordWrap = wordWrap;
         }
     }
 }
