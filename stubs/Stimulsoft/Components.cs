@@ -165,7 +165,6 @@ namespace Stimulsoft.Report.Components
 
     public class StiWatermark
     {
-        public bool Enabled = true;
         public string Text = "";
         public Font Font;
         public StiBrush TextBrush;

@@ -66,7 +66,6 @@ namespace Stimulsoft.Report
             get { return string.Format("Page {0} of {1}", PageNumber, TotalPageCount); }
         }
 
-        public event EventHandler BeginRender;
         /// <summary>Raised for each data row rendered; PageNumber, TotalPageCount and
         /// ProgressOfRendering tell how far the rendering is.</summary>
         public event EventHandler Rendering;
@@ -182,7 +181,6 @@ namespace Stimulsoft.Report
             RenderedPages = new List<StiRenderedPage>();
             placeholders = new List<StiRenderedCell>();
             PageNumber = TotalPageCount = ProgressOfRendering = 0;
-            if (BeginRender != null) BeginRender(this, EventArgs.Empty);
 
             pageCount = pages.Count;
             for (int i = 0; i < pages.Count; i++)
@@ -295,7 +293,7 @@ namespace Stimulsoft.Report
         private void NewPage(StiPage page, List<StiPageHeaderBand> headers)
         {
             current = new StiRenderedPage { Title = page.Alias ?? page.Name };
-            if (page.Watermark != null && page.Watermark.Enabled && !string.IsNullOrEmpty(page.Watermark.Text))
+            if (page.Watermark != null && !string.IsNullOrEmpty(page.Watermark.Text))
                 current.Watermark = page.Watermark.Text;
             RenderedPages.Add(current);
             PageNumber = TotalPageCount = RenderedPages.Count;
