@@ -176,7 +176,7 @@ namespace Stimulsoft.Report.Components
     /// <summary>The engine reads a page's top and bottom margins; the others are not kept.</summary>
     public class StiMargins
     {
-        public double Top, Bottom;
+        internal double Top, Bottom;
 
         public StiMargins(double left, double right, double top, double bottom)
         {

@@ -20,7 +20,7 @@ namespace Stimulsoft.Report.Dictionary
 
     public class StiVariable
     {
-        public string Name;
+        internal string Name;
         public object ValueObject;
 
         public StiVariable(string category, string name, string alias, string description, Type type, string value,
@@ -58,8 +58,8 @@ namespace Stimulsoft.Report.Dictionary
     /// <summary>A column of a data source; the designer window lists its name and type.</summary>
     public class StiDataColumn
     {
-        public string Name;
-        public Type Type;
+        internal string Name;
+        internal Type Type;
 
         public StiDataColumn(string nameInSource, string name, string alias, Type type)
         {
@@ -69,7 +69,7 @@ namespace Stimulsoft.Report.Dictionary
 
     public class StiDataSourcesCollection : List<StiDataSource>
     {
-        public StiDataSource this[string name]
+        internal StiDataSource this[string name]
         {
             get { return this.FirstOrDefault(s => s.Name == name); }
         }
@@ -82,8 +82,8 @@ namespace Stimulsoft.Report.Dictionary
     /// </summary>
     public abstract class StiDataSource
     {
-        public string Name;
-        public string NameInSource;
+        internal string Name;
+        internal string NameInSource;
         public List<StiDataColumn> Columns = new List<StiDataColumn>();
         internal DataTable Table;
         internal int Position;

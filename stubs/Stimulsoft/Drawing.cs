@@ -9,7 +9,7 @@ namespace Stimulsoft.Base.Drawing
     /// position and the height; the width is not kept.</summary>
     public struct RectangleD
     {
-        public double X, Y, Height;
+        internal double X, Y, Height;
 
         public RectangleD(double x, double y, double width, double height)
         {
@@ -33,7 +33,7 @@ namespace Stimulsoft.Base.Drawing
 
     public class StiSolidBrush : StiBrush
     {
-        public Color Color;
+        internal Color Color;
 
         public StiSolidBrush(Color color)
         {
