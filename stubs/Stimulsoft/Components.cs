@@ -165,7 +165,6 @@ namespace Stimulsoft.Report.Components
 
     public class StiWatermark
     {
-        public bool Enabled = true;
         public string Text = "";
         public Font Font;
         public StiBrush TextBrush;
@@ -174,13 +173,14 @@ namespace Stimulsoft.Report.Components
         public bool ImageTiling;
     }
 
+    /// <summary>The engine reads a page's top and bottom margins; the others are not kept.</summary>
     public class StiMargins
     {
-        public double Left, Right, Top, Bottom;
+        internal double Top, Bottom;
 
         public StiMargins(double left, double right, double top, double bottom)
         {
-            Left = left; Right = right; Top = top; Bottom = bottom;
+            Top = top; Bottom = bottom;
         }
     }
 
@@ -199,9 +199,11 @@ namespace Stimulsoft.Report.Components
 
     public enum StiSystemTextType { Expression, DataColumn }
 
-    public enum StiTextQuality { Standard, Wysiwyg }
+    // Wysiwyg keeps its number, so a quality left unset stays 0.
+    public enum StiTextQuality { Wysiwyg = 1 }
 
-    public enum StiConditionPermissions { None, All }
+    // All keeps its number: ApplyFont sets the font only when it is given All.
+    public enum StiConditionPermissions { All = 1 }
 
     public static class StiConditionHelper
     {

@@ -16,26 +16,23 @@ namespace Stimulsoft.Report.Dictionary
         public StiVariablesCollection Variables = new StiVariablesCollection();
     }
 
-    public enum StiVariableInitBy { Value, Expression }
+    public enum StiVariableInitBy { Value }
 
     public class StiVariable
     {
-        public string Name;
-        public Type Type;
+        internal string Name;
         public object ValueObject;
 
         public StiVariable(string category, string name, string alias, string description, Type type, string value,
             bool readOnly, StiVariableInitBy initBy, bool requestFromUser)
         {
             Name = name;
-            Type = type;
             ValueObject = type == typeof(string) ? value : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
 
         internal StiVariable(string name, object value)
         {
             Name = name;
-            Type = value == null ? typeof(object) : value.GetType();
             ValueObject = value;
         }
     }
@@ -58,20 +55,21 @@ namespace Stimulsoft.Report.Dictionary
         }
     }
 
+    /// <summary>A column of a data source; the designer window lists its name and type.</summary>
     public class StiDataColumn
     {
-        public string NameInSource, Name, Alias;
-        public Type Type;
+        internal string Name;
+        internal Type Type;
 
         public StiDataColumn(string nameInSource, string name, string alias, Type type)
         {
-            NameInSource = nameInSource; Name = name; Alias = alias; Type = type;
+            Name = name; Type = type;
         }
     }
 
     public class StiDataSourcesCollection : List<StiDataSource>
     {
-        public StiDataSource this[string name]
+        internal StiDataSource this[string name]
         {
             get { return this.FirstOrDefault(s => s.Name == name); }
         }
@@ -84,8 +82,8 @@ namespace Stimulsoft.Report.Dictionary
     /// </summary>
     public abstract class StiDataSource
     {
-        public string Name;
-        public string NameInSource;
+        internal string Name;
+        internal string NameInSource;
         public List<StiDataColumn> Columns = new List<StiDataColumn>();
         internal DataTable Table;
         internal int Position;

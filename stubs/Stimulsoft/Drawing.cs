@@ -5,25 +5,27 @@ using System.Drawing.Text;
 
 namespace Stimulsoft.Base.Drawing
 {
-    /// <summary>A rectangle in report units (centimetres in the report here).</summary>
+    /// <summary>A rectangle in report units (centimetres in the report here). The engine reads the
+    /// position and the height; the width is not kept.</summary>
     public struct RectangleD
     {
-        public double X, Y, Width, Height;
+        internal double X, Y, Height;
 
         public RectangleD(double x, double y, double width, double height)
         {
-            X = x; Y = y; Width = width; Height = height;
+            X = x; Y = y; Height = height;
         }
     }
 
-    public enum StiTextHorAlignment { Left, Center, Right, Width }
+    // The alignments the report names keep their numbers, so an alignment left unset stays 0.
+    public enum StiTextHorAlignment { Center = 1, Right = 2 }
 
-    public enum StiVertAlignment { Top, Center, Bottom }
+    public enum StiVertAlignment { Center = 1 }
 
-    public enum StiPenStyle { Solid, Dash, DashDot, DashDotDot, Dot, Double, None }
+    public enum StiPenStyle { Solid }
 
     [System.Flags]
-    public enum StiBorderSides { None = 0, Top = 1, Left = 2, Right = 4, Bottom = 8, All = 15 }
+    public enum StiBorderSides { None = 0, All = 15 }
 
     public abstract class StiBrush
     {
@@ -31,7 +33,7 @@ namespace Stimulsoft.Base.Drawing
 
     public class StiSolidBrush : StiBrush
     {
-        public Color Color;
+        internal Color Color;
 
         public StiSolidBrush(Color color)
         {
@@ -39,44 +41,30 @@ namespace Stimulsoft.Base.Drawing
         }
     }
 
+    /// <summary>The plain text output draws no borders; nothing of a border is kept.</summary>
     public class StiBorder
     {
-        public StiBorderSides Side;
-
         public StiBorder(StiBorderSides side, Color color, double size, StiPenStyle style, bool dropShadow,
             double shadowSize, StiBrush shadowBrush, bool topmost)
         {
-            Side = side;
         }
     }
 
+    /// <summary>The plain text output neither wraps nor turns texts; nothing of the options is kept.</summary>
     public class StiTextOptions
     {
-        public bool WordWrap;
-
         public StiTextOptions(bool rightToLeft, bool lineLimit, bool wordWrap, float angle, HotkeyPrefix hotkeyPrefix,
             StringTrimming trimming)
         {
-            WordWrap = wordWrap;
         }
     }
 }
 
 namespace Stimulsoft.Base.Localization
 {
-    /// <summary>
-    /// The viewer's localization: the file the program names is read as XML and kept, so the
-    /// configuration can remember it. An empty file name means the built-in (English) texts.
-    /// </summary>
-    public static class StiLocalization
+    // Nothing of this namespace is called; the report class names it in a using line.
+    internal static class NamespaceMarker
     {
-        public static string FileName = "";
-
-        public static void Load(string fileName)
-        {
-            new System.Xml.XmlDocument().Load(fileName);
-            FileName = fileName;
-        }
     }
 }
 

@@ -12,7 +12,6 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Xml;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
@@ -67,7 +66,6 @@ namespace Stimulsoft.Report
             get { return string.Format("Page {0} of {1}", PageNumber, TotalPageCount); }
         }
 
-        public event EventHandler BeginRender;
         /// <summary>Raised for each data row rendered; PageNumber, TotalPageCount and
         /// ProgressOfRendering tell how far the rendering is.</summary>
         public event EventHandler Rendering;
@@ -183,7 +181,6 @@ namespace Stimulsoft.Report
             RenderedPages = new List<StiRenderedPage>();
             placeholders = new List<StiRenderedCell>();
             PageNumber = TotalPageCount = ProgressOfRendering = 0;
-            if (BeginRender != null) BeginRender(this, EventArgs.Empty);
 
             pageCount = pages.Count;
             for (int i = 0; i < pages.Count; i++)
@@ -296,7 +293,7 @@ namespace Stimulsoft.Report
         private void NewPage(StiPage page, List<StiPageHeaderBand> headers)
         {
             current = new StiRenderedPage { Title = page.Alias ?? page.Name };
-            if (page.Watermark != null && page.Watermark.Enabled && !string.IsNullOrEmpty(page.Watermark.Text))
+            if (page.Watermark != null && !string.IsNullOrEmpty(page.Watermark.Text))
                 current.Watermark = page.Watermark.Text;
             RenderedPages.Add(current);
             PageNumber = TotalPageCount = RenderedPages.Count;
@@ -479,9 +476,9 @@ namespace Stimulsoft.Report
         public Image Image;
     }
 
-    public enum StiReportUnitType { Centimeters, HundredthsOfInch, Inches, Millimeters }
+    public enum StiReportUnitType { Centimeters }
 
-    public enum StiReportLanguageType { CS, VB }
+    public enum StiReportLanguageType { CS }
 
     /// <summary>
     /// Totals over a data band, computed when asked: the named GetTotal handler of the report is
@@ -513,10 +510,13 @@ namespace Stimulsoft.Report
 
     /// <summary>
     /// The viewer's settings: the localization file in use, kept in a small XML file in the
-    /// user's application data folder.
+    /// user's application data folder. A localization file is read as XML when it is loaded; an
+    /// empty file name means the built-in (English) texts.
     /// </summary>
     public static class StiConfig
     {
+        private static string localization = "";
+
         private static string FileName
         {
             get { return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Stimulsoft"), "StiConfig.xml"); }
@@ -528,9 +528,9 @@ namespace Stimulsoft.Report
                 return;
             var doc = new XmlDocument();
             doc.Load(FileName);
-            string localization = doc.DocumentElement.GetAttribute("Localization");
-            if (localization.Length > 0 && File.Exists(localization))
-                StiLocalization.Load(localization);
+            string saved = doc.DocumentElement.GetAttribute("Localization");
+            if (saved.Length > 0 && File.Exists(saved))
+                LoadLocalization(saved);
         }
 
         public static void Save()
@@ -538,26 +538,28 @@ namespace Stimulsoft.Report
             Directory.CreateDirectory(Path.GetDirectoryName(FileName));
             var doc = new XmlDocument();
             XmlElement root = doc.CreateElement("StiConfig");
-            root.SetAttribute("Localization", StiLocalization.FileName);
+            root.SetAttribute("Localization", localization);
             doc.AppendChild(root);
             doc.Save(FileName);
         }
 
         public static void LoadLocalization(string fileName)
         {
-            StiLocalization.Load(fileName);
+            new XmlDocument().Load(fileName);
+            localization = fileName;
         }
 
         public static void LoadDefaultLocalization()
         {
-            StiLocalization.FileName = "";
+            localization = "";
         }
     }
 }
 
 namespace Stimulsoft.Report.Engine
 {
-    public enum StiEngineVersion { EngineV1, EngineV2 }
+    // EngineV2 keeps its number, so a version left unset stays 0.
+    public enum StiEngineVersion { EngineV2 = 1 }
 }
 
 namespace Stimulsoft.Report.Print
