@@ -174,19 +174,32 @@ namespace Stimulsoft.Report.Viewer
                         e.Graphics.DrawString(lines[i].Key, regular, Brushes.Gray, x, y);
                         continue;
                     }
-                    foreach (StiRenderedCell cell in cells)
+                    float[] lefts = CellLefts(e.Graphics, cells, regular, bold);
+                    float separator = e.Graphics.MeasureString(" | ", regular).Width;
+                    for (int c = 0; c < cells.Count; c++)
                     {
-                        if (x > 10)
-                        {
-                            e.Graphics.DrawString(" | ", regular, Brushes.Gray, x, y);
-                            x += e.Graphics.MeasureString(" | ", regular).Width;
-                        }
-                        Font font = cell.Bold ? bold : regular;
-                        using (var brush = new SolidBrush(cell.Color.A == 0 ? Color.Black : cell.Color))
-                            e.Graphics.DrawString(cell.Text, font, brush, x, y);
-                        x += e.Graphics.MeasureString(cell.Text, font).Width;
+                        if (lefts[c] > x)
+                            e.Graphics.DrawString(" | ", regular, Brushes.Gray, lefts[c] - separator, y);
+                        using (var brush = new SolidBrush(cells[c].Color.A == 0 ? Color.Black : cells[c].Color))
+                            e.Graphics.DrawString(cells[c].Text, cells[c].Bold ? bold : regular, brush, lefts[c], y);
                     }
                 }
+        }
+
+        /// <summary>The left edge of each cell of a line: from x = 10, one cell after another, with
+        /// " | " before a cell once the line has gone past its start.</summary>
+        private static float[] CellLefts(Graphics graphics, List<StiRenderedCell> cells, Font regular, Font bold)
+        {
+            var lefts = new float[cells.Count];
+            float x = 10;
+            for (int c = 0; c < cells.Count; c++)
+            {
+                if (x > 10)
+                    x += graphics.MeasureString(" | ", regular).Width;
+                lefts[c] = x;
+                x += graphics.MeasureString(cells[c].Text, cells[c].Bold ? bold : regular).Width;
+            }
+            return lefts;
         }
 
         /// <summary>The printed cell under a point of the view, laid out as PaintView draws it.</summary>
@@ -201,16 +214,11 @@ namespace Stimulsoft.Report.Viewer
             using (var regular = new Font("Arial", fontSize))
             using (var bold = new Font("Arial", fontSize, FontStyle.Bold))
             {
-                float x = 10, at = point.X - view.AutoScrollPosition.X;
-                foreach (StiRenderedCell cell in cells)
-                {
-                    if (x > 10)
-                        x += graphics.MeasureString(" | ", regular).Width;
-                    float width = graphics.MeasureString(cell.Text, cell.Bold ? bold : regular).Width;
-                    if (at >= x && at < x + width)
-                        return cell;
-                    x += width;
-                }
+                float[] lefts = CellLefts(graphics, cells, regular, bold);
+                float at = point.X - view.AutoScrollPosition.X;
+                for (int c = 0; c < cells.Count; c++)
+                    if (at >= lefts[c] && at < lefts[c] + graphics.MeasureString(cells[c].Text, cells[c].Bold ? bold : regular).Width)
+                        return cells[c];
             }
             return null;
         }

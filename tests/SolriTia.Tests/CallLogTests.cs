@@ -40,7 +40,7 @@ namespace SolriTia.Tests
         /// with its worker), with a filter current that lets every call through (no weekend days)
         /// changed by setFilter, runs check, and puts back the period, the filters and the call log.
         /// </summary>
-        internal static void WithCalls(DateTime from, DateTime to, Action<CurrentReportFilter> setFilter, Action check)
+        static void WithCalls(DateTime from, DateTime to, Action<CurrentReportFilter> setFilter, Action check)
         {
             GC.KeepAlive(TestEnvironment.MainForm);
             TestEnvironment.OnUiThread(() =>
