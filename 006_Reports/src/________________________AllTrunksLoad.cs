@@ -122,7 +122,7 @@ namespace Reports
             // component's Interaction only in the wiring block, where the link to the text
             // component is made.
             this.Текст62_Interaction = new Stimulsoft.Report.Components.StiInteraction();
-            this.Текст62_Interaction.SortingColumn = "Данные2.HourInString";
+            this.Текст62_Interaction.SortingColumn = "Данные3.HourInString";
             this.Текст62_Interaction.DrillDownPageGuid = null;
             this.Текст62.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Текст62.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
