@@ -416,6 +416,8 @@ namespace SolriTia.Classes
 			DataRow ShortCallRow1 = TableWithSchema.NewRow(); //создаём первую строчку (участок вызова), которая начальная часть исходного вызова
 			ShortCallRow1["CallBegin"] = FirstCallBegin;
 			ShortCallRow1["IsAnswered"] = LongCallRow.Field<bool>("IsAnswered");
+			if (LongCallRow.Table.Columns.IndexOf("IsAnsweredByGroup") != -1 && !LongCallRow.IsNull("IsAnsweredByGroup"))
+				ShortCallRow1["IsAnsweredByGroup"] = LongCallRow.Field<bool>("IsAnsweredByGroup");
 			// Optional columns are copied only when the source table has them and they are not
 			// null. The other pieces leave them DBNull.
 			if (LongCallRow.Table.Columns.IndexOf("IsIncoming") != -1 && !LongCallRow.IsNull("IsIncoming"))
@@ -437,6 +439,8 @@ namespace SolriTia.Classes
 			DataRow ShortCallRow2 = TableWithSchema.NewRow(); //вторая строчка (участок вызова), которая конечная часть исходного вызова
 			ShortCallRow2["CallBegin"] = FirstCallEnd;
 			ShortCallRow2["IsAnswered"] = LongCallRow.Field<bool>("IsAnswered");
+			if (LongCallRow.Table.Columns.IndexOf("IsAnsweredByGroup") != -1 && !LongCallRow.IsNull("IsAnsweredByGroup"))
+				ShortCallRow2["IsAnsweredByGroup"] = LongCallRow.Field<bool>("IsAnsweredByGroup");
 			if (LongCallRow.Table.Columns.IndexOf("IsIncoming") != -1 && !LongCallRow.IsNull("IsIncoming"))
 				ShortCallRow2["IsIncoming"] = LongCallRow.Field<bool>("IsIncoming");
 			if (LongCallRow.Table.Columns.IndexOf("IsInternal") != -1 && !LongCallRow.IsNull("IsInternal"))
