@@ -343,8 +343,9 @@ namespace SolriTia.Classes
 			{
 				case FilterState.Include:
 					// Include accepts on the first selected contact whose work, home or mobile
-					// phone equals the They number. If no contact matches, ContactFlag still holds
-					// the result of the last comparison, which was false.
+					// phone equals the They number. If no contact matches, ContactFlag stays
+					// false.
+					ContactFlag = false;
 					foreach (DataRow Row in DaldarenDS.Tables["Contacts"].Rows)
 					{
 						if (ReportsFiltersList.GetCurrentFilter().Contacts.FilterValues.IndexOf(Row.Field<int>("ID").ToString()) >= 0)
@@ -445,7 +446,7 @@ namespace SolriTia.Classes
 				return ExternalCallType.InternationalCall;
 			if (CallerID.StartsWith(DaldarenServerParams.MobileCode))
 				return ExternalCallType.MobileCall;
-			if (CallerID.StartsWith(DaldarenServerParams.IntercityCode) ||
+			if (CallerID.StartsWith(DaldarenServerParams.IntercityCode) &&
 					!CallerID.StartsWith(DaldarenServerParams.IntercityCode + DaldarenServerParams.CityCode))
 				return ExternalCallType.IntercityCall;
 			return ExternalCallType.CityCall;
