@@ -105,9 +105,9 @@ namespace SolriTia.Classes
                 // если был настроен на этот фильтр - настроить на первый фильтр
                 if (IndexOfCurrentFilter == indexofremovedfilter)
                 {
-                    // After removal the list may be empty, so index 0 can point past the end and
-                    // GetCurrentFilter would then throw until a filter is added.
-                    IndexOfCurrentFilter = 0;
+                    // After removal the list may be empty; then no filter is selected until one is
+                    // added.
+                    IndexOfCurrentFilter = Filters.Count > 0 ? 0 : -1;
                     // обновить все кэши
                     Classes.CallsAnalyser.CallsOnCoTableNeedsFill = true;
                     Classes.CallsAnalyser.CallsOnExtTableNeedsFill = true;
@@ -140,7 +140,7 @@ namespace SolriTia.Classes
                 // если был настроен на этот фильтр - настроить на первый фильтр
                 if (IndexOfCurrentFilter == index)
                 {
-                    IndexOfCurrentFilter = 0;
+                    IndexOfCurrentFilter = Filters.Count > 0 ? 0 : -1;
                     // обновить все кэши
                     Classes.CallsAnalyser.CallsOnCoTableNeedsFill = true;
                     Classes.CallsAnalyser.CallsOnExtTableNeedsFill = true;
@@ -165,7 +165,7 @@ namespace SolriTia.Classes
         {
             int indexofnewfilter = Filters.IndexOf(filter);
             // если устанавливаемый фильтр уже текущий - завершить
-            if (indexofnewfilter == IndexOfCurrentFilter)
+            if (indexofnewfilter >= 0 && indexofnewfilter == IndexOfCurrentFilter)
             {
                 return;
             }
@@ -194,8 +194,17 @@ namespace SolriTia.Classes
         {
             if (index >= 0)
             {
-                // Replacing the current filter does not set the NeedsFill flags.
+                // Replacing the current filter sets the NeedsFill flags.
                 Filters[index] = filter;
+                if (index == IndexOfCurrentFilter)
+                {
+                    Classes.CallsAnalyser.CallsOnCoTableNeedsFill = true;
+                    Classes.CallsAnalyser.CallsOnExtTableNeedsFill = true;
+                    Classes.CallsAnalyser.ExtByHourTableNeedsFill = true;
+                    Classes.CallsAnalyser.TrunkByHourTableNeedsFill = true;
+                    Classes.CallsAnalyser.CallsInGroupTableNeedsFill = true;
+                    Classes.CallsAnalyser.GroupCallsByHourNeedsFill = true;
+                }
             }
         }
 
