@@ -440,10 +440,10 @@ namespace SolriTia.Forms
 				cbSortModeNext = null;
 				btnAscDescNext = null;
 			}
-			// Picking a field resets this level's stored direction to "ASC".
+			// Picking a field stores the direction shown by this level's arrow.
 			if (cbSortModeObject.SelectedValue.ToString() != "Unsorted")
 			{
-				ReportSortMode[(cbSortModeIndex * 2) + 1] = "ASC";
+				ReportSortMode[(cbSortModeIndex * 2) + 1] = ((Button)ArrowList[cbSortModeIndex]).ImageIndex == 0 ? "ASC" : "DESC";
 			}
 			// Dropping sorting only for current condition.
 			if (cbSortModeObject.SelectedValue.ToString() == "Unsorted")
