@@ -114,8 +114,12 @@ namespace StatService
                         os.OSName = osVersionInfoEx.wProductType == 1 ? "Windows Vista" : "Windows Server 2008";
                     else if (osVersionInfoEx.dwMajorVersion == 6 && osVersionInfoEx.dwMinorVersion == 1)
                         os.OSName = osVersionInfoEx.wProductType == 1 ? "Windows 7" : "Windows Server 2008 R2";
+                    else if (osVersionInfoEx.dwMajorVersion == 6 && osVersionInfoEx.dwMinorVersion == 2)
+                        os.OSName = osVersionInfoEx.wProductType == 1 ? "Windows 8" : "Windows Server 2012";
+                    else if (osVersionInfoEx.dwMajorVersion == 6 && osVersionInfoEx.dwMinorVersion == 3)
+                        os.OSName = osVersionInfoEx.wProductType == 1 ? "Windows 8.1" : "Windows Server 2012 R2";
                     else
-                        os.OSName = osVersionInfoEx.wProductType == 1 ? "Windows 7" : "Windows Server 2008 R2";
+                        os.OSName = (osVersionInfoEx.wProductType == 1 ? "Windows " : "Windows Server ") + os.OSVersion;
 
                     // The edition code comes from GetProductInfo. Codes not listed in the switch
                     // leave OSEdition null. On 5.x systems this branch is skipped, and the edition
