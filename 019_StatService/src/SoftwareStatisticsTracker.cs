@@ -147,6 +147,10 @@ namespace StatService {
 
             // Cancelling the in-flight request unblocks a worker stuck in Post.
             CancelActiveHttpRequest();
+
+            if (m_statEventThread != null) {
+                m_statEventThread.Join();
+            }
         }
 
         private void InitExecutionKey() {
@@ -330,10 +334,13 @@ namespace StatService {
                 return;
             }
 
-            // A tracker that is already running is stopped without waiting before a new thread
-            // starts.
+            // A tracker that is already running is stopped before a new thread starts.
             if (m_startTime > DateTime.MinValue) {
                 AppFinish(0);
+            }
+
+            lock (m_lock) {
+                m_threadTerminated = false;
             }
 
             InitThread();
@@ -488,11 +495,11 @@ namespace StatService {
                     }
 
                     // TryEnter means the worker never blocks on the lock here. It waits up to a
-                    // minute only if nothing is queued; PostStatEventXml and FinitThread pulse it
-                    // awake.
+                    // minute only if nothing is queued and it is not stopping; PostStatEventXml
+                    // and FinitThread pulse it awake.
                     if (!sended && Monitor.TryEnter(m_lock)) {
                         try {
-                            if (m_statEventQueue == null) {
+                            if (m_statEventQueue == null && !m_threadTerminated) {
                                 Monitor.Wait(m_lock, TimeSpan.FromMinutes(1));
                             }
                         } finally {
@@ -1008,10 +1015,10 @@ namespace StatService {
             if (disposing) {
                 if (AutoFinish) {
                     AppFinish(AutoFinishTimeout);
-                } else {
-                    FinitThread();
-                    FinitFailureFile();
                 }
+
+                FinitThread();
+                FinitFailureFile();
 
                 // Runs after the thread has stopped, so queued events that were never sent are
                 // flushed to disk on this thread.
