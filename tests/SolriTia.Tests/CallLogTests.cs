@@ -230,6 +230,22 @@ namespace SolriTia.Tests
         }
 
         [Fact]
+        public void IncludedContactsKeepOnlyTheirCalls()
+        {
+            WithLastWeek(null, () =>
+            {
+                var filter = CallsAnalyser.ReportsFiltersList.GetCurrentFilter();
+                filter.Contacts.State = FilterState.Include;
+                filter.Contacts.FilterValues = new[] { "3" }.ToList();
+                Assert.Equal(new[] { "-1 10:10 CO1" }, CallsOnCO());
+
+                // Contact 4 has no phone, so the program does not read it: no call is its call.
+                filter.Contacts.FilterValues = new[] { "4" }.ToList();
+                Assert.Empty(CallsOnCO());
+            });
+        }
+
+        [Fact]
         public void ExcludedGroupsAreLeftOutOfTheHourlyGroupTable()
         {
             WithLastWeek(filter =>
