@@ -80,6 +80,15 @@ namespace SolriTia.Tests
                     Field<Button>(form, "btnOK").PerformClick();
                 }));
                 Assert.Equal(new[] { "Call_length", "ASC" }, CallsAnalyser.CurrentReportSortMode);
+
+                // Descending, then another field: the field keeps the direction that its arrow shows.
+                TestEnvironment.OnUiThread(() => TestEnvironment.HandleDialog<frmSorting>(main, "sortToolStripButton_Click", form =>
+                {
+                    Field<Button>(form, "btnAscDesc1").PerformClick();
+                    Field<ComboBox>(form, "cbSortMode1").SelectedValue = "Call_begin";
+                    Field<Button>(form, "btnOK").PerformClick();
+                }));
+                Assert.Equal(new[] { "Call_begin", "DESC" }, CallsAnalyser.CurrentReportSortMode);
             }
             finally
             {
