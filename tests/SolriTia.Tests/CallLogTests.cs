@@ -210,6 +210,11 @@ namespace SolriTia.Tests
                 Assert.Equal(0, group.Field<int>("NumOfUnanswered"));
                 Assert.Equal(270, group.Field<int>("SumOfAnsweredCallLength"));
                 Assert.Equal(1m, group.Field<decimal>("NumOfAllCallsPerHourAvg"));
+
+                // Call 2 (09:58:30, 130 s) runs on into 10:00; it is counted, and its length
+                // summed, at 9 only.
+                Assert.Equal(130, HourRow("GroupCallsByHour", "GroupName", "GRP0601", 9).Field<int>("SumOfAnsweredCallLength"));
+                Assert.Equal(0, HourRow("GroupCallsByHour", "GroupName", "GRP0601", 10).Field<int>("SumOfAnsweredCallLength"));
             });
         }
 
