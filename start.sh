@@ -32,5 +32,5 @@ if [ ! -f "$SETTINGS" ]; then
 XML
 fi
 export MONO_IOMAP=all http_proxy=http://127.0.0.1:$PORT MONO_HELP_VIEWER=${MONO_HELP_VIEWER:-xchm}
-cd 018_SolriTia/bin/Debug/net48
+cd SolriTia/bin/Debug/net48
 if [ -n "$DISPLAY" ]; then exec mono SolriTia.exe; else exec xvfb-run -a mono SolriTia.exe; fi

@@ -3,7 +3,7 @@
 # installs Firebird 3 when missing, starts it as user firebird on localhost:3050 when nothing
 # listens there, gives SYSDBA the password of the program's connection strings (DBWork.cs),
 # writes the aliases daldaren_calllog and daldaren_contacts, creates both databases from
-# 018_SolriTia/db/*.sql when absent, and loads the sample calls and contacts of stubs/RanCom/
+# SolriTia/db/*.sql when absent, and loads the sample calls and contacts of stubs/RanCom/
 # when the call log holds no calls but sample calls of earlier days, or the contacts are empty.
 set -e
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
@@ -42,7 +42,7 @@ fi
 for db in daldaren_calllog daldaren_contacts; do
 	if [ ! -f $DATA/$db.fdb ]; then
 		echo "CREATE DATABASE '$SERVER:$db' USER 'SYSDBA' PASSWORD '$PASSWORD' DEFAULT CHARACTER SET UTF8;" | isql-fb -q -b
-		sql $db -i "$ROOT/018_SolriTia/db/$db.sql"
+		sql $db -i "$ROOT/SolriTia/db/$db.sql"
 	fi
 done
 

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the three kernel32 functions that StatService's app-start event calls
  * (GetNativeSystemInfo, GetVersionExW, GlobalMemoryStatusEx; see
- * 019_StatService/src/SafeNativeMethods.cs). Under Mono on Linux there is no kernel32; this small
+ * StatService/src/SafeNativeMethods.cs). Under Mono on Linux there is no kernel32; this small
  * library, built by StatService.csproj with gcc and mapped by StatService.dll.config, fills the
  * same records with this machine's real values: CPU architecture and count, the kernel release
  * as the version (platform id 4, Unix, so no Windows name is derived from it), memory/swap

@@ -1,6 +1,6 @@
 // Stand-in for the Daldaren server's COM class RanComClass (the server that records the PBX's
 // calls), whose interop assembly is missing; "new RanCom()" creates it (see
-// 018_SolriTia/src/Classes/RanCom.cs). Written from the program's calls; not the maker's code.
+// SolriTia/src/Classes/RanCom.cs). Written from the program's calls; not the maker's code.
 // Linked into SolriTia.exe.
 using System;
 using System.IO;

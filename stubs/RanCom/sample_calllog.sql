@@ -1,5 +1,5 @@
 /* Stand-in data: sample calls as the Daldaren server would record them from a Panasonic PBX
-   into the call log database (alias daldaren_calllog, schema 018_SolriTia/db/daldaren_calllog.sql,
+   into the call log database (alias daldaren_calllog, schema SolriTia/db/daldaren_calllog.sql,
    MISC.DB_VER 50). db/setup.sh loads this file when the call log holds no calls other than
    sample calls (COMMENTS 'sample') of earlier days, which the DELETEs below drop; dates are
    relative to CURRENT_DATE (day 0 = the day of loading).

@@ -1,5 +1,5 @@
 /* Stand-in data: a few contacts as the Daldaren server's address book would hold them
-   (alias daldaren_contacts, schema 018_SolriTia/db/daldaren_contacts.sql). db/setup.sh loads this
+   (alias daldaren_contacts, schema SolriTia/db/daldaren_contacts.sql). db/setup.sh loads this
    file when CONTACTS is empty. Phones are in dialable form, as the program compares them with
    the calls' THEY after ToDialable (see sample_calllog.sql).
    COUNT(ID) = 4; the program's contacts query skips contact 4 (no phones), so it reads 3 rows.
