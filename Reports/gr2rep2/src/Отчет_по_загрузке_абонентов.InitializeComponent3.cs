@@ -241,7 +241,7 @@ namespace Reports
             this.AllGroupsLoad_Watermark.Image = null;
             // Alpha 50 out of 255 (about 20% opacity) keeps the watermark text faint behind the
             // report.
-            this.AllGroupsLoad_Watermark.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.AllGroupsLoad_Watermark.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(50, 0, 0, 0));
             // Page-level BeforePrint handler, run before the all-groups page is rendered.
             this.AllGroupsLoad.BeforePrint += new System.EventHandler(this.AllGroupsLoad_BeforePrint);
             this.Группы_абонентов__количество_вызовов_в_час__PrinterSettings = new Stimulsoft.Report.Print.StiPrinterSettings();
