@@ -32,7 +32,7 @@ namespace Reports
             // grid.
             this.Текст21.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст21.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Текст21.Font = new Font("Arial", 12F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст21.Font = new Font("Arial", 12F, FontStyle.Bold);
             this.Текст21.Indicator = null;
             this.Текст21.Interaction = null;
             this.Текст21.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -61,7 +61,7 @@ namespace Reports
             this.Текст22.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст22.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст22.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Текст22.Font = new Font("Arial", 12F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст22.Font = new Font("Arial", 12F, FontStyle.Bold);
             this.Текст22.Indicator = null;
             this.Текст22.Interaction = null;
             this.Текст22.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -81,7 +81,7 @@ namespace Reports
             this.Текст23.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст23.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст23.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Текст23.Font = new Font("Arial", 12F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст23.Font = new Font("Arial", 12F, FontStyle.Bold);
             this.Текст23.Indicator = null;
             this.Текст23.Interaction = null;
             this.Текст23.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -101,7 +101,7 @@ namespace Reports
             this.Текст24.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст24.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст24.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Текст24.Font = new Font("Arial", 12F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст24.Font = new Font("Arial", 12F, FontStyle.Bold);
             this.Текст24.Indicator = null;
             this.Текст24.Interaction = null;
             this.Текст24.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -121,7 +121,7 @@ namespace Reports
             this.Текст25.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст25.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст25.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Текст25.Font = new Font("Arial", 12F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст25.Font = new Font("Arial", 12F, FontStyle.Bold);
             this.Текст25.Indicator = null;
             this.Текст25.Interaction = null;
             this.Текст25.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -141,7 +141,7 @@ namespace Reports
             this.Текст26.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст26.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст26.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Текст26.Font = new Font("Arial", 12F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст26.Font = new Font("Arial", 12F, FontStyle.Bold);
             this.Текст26.Indicator = null;
             this.Текст26.Interaction = null;
             this.Текст26.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -227,7 +227,7 @@ namespace Reports
             this.Текст39.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст39.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст39.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Текст39.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Regular))));
+            this.Текст39.Font = new Font("Arial", 10F, FontStyle.Regular);
             this.Текст39.Indicator = null;
             this.Текст39.Interaction = null;
             this.Текст39.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -251,7 +251,7 @@ namespace Reports
             this.Текст33.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст33.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст33.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.SandyBrown);
-            this.Текст33.Font = new Font("Arial", 14F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст33.Font = new Font("Arial", 14F, FontStyle.Bold);
             this.Текст33.Indicator = null;
             this.Текст33.Interaction = null;
             this.Текст33.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -271,7 +271,7 @@ namespace Reports
             this.Text5.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text5.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text5.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Text5.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Bold | FontStyle.Italic))));
+            this.Text5.Font = new Font("Arial", 10F, FontStyle.Bold | FontStyle.Italic);
             this.Text5.Indicator = null;
             this.Text5.Interaction = null;
             this.Text5.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -292,7 +292,7 @@ namespace Reports
             this.Text6.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text6.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text6.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Text6.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Italic))));
+            this.Text6.Font = new Font("Arial", 10F, FontStyle.Italic);
             this.Text6.Indicator = null;
             this.Text6.Interaction = null;
             this.Text6.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -328,7 +328,7 @@ namespace Reports
             this.Text19.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text19.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text19.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text19.Font = new Font("Arial", 12F, ((FontStyle)((FontStyle.Bold))));
+            this.Text19.Font = new Font("Arial", 12F, FontStyle.Bold);
             this.Text19.Indicator = null;
             this.Text19.Interaction = null;
             this.Text19.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -350,7 +350,7 @@ namespace Reports
             this.Text20.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text20.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text20.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text20.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text20.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text20.Indicator = null;
             // 
             // Text20 Interactions
@@ -377,7 +377,7 @@ namespace Reports
             this.Text21.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text21.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text21.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text21.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text21.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text21.Indicator = null;
             // 
             // Text21 Interactions
@@ -402,7 +402,7 @@ namespace Reports
             this.Text22.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text22.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text22.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text22.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text22.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text22.Indicator = null;
             // 
             // Text22 Interactions
@@ -429,7 +429,7 @@ namespace Reports
             this.Text25.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text25.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text25.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text25.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text25.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text25.Indicator = null;
             // 
             // Text25 Interactions
@@ -454,7 +454,7 @@ namespace Reports
             this.Text26.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text26.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text26.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text26.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text26.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text26.Indicator = null;
             // 
             // Text26 Interactions
@@ -479,7 +479,7 @@ namespace Reports
             this.Text27.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text27.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text27.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text27.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text27.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text27.Indicator = null;
             // 
             // Text27 Interactions
@@ -504,7 +504,7 @@ namespace Reports
             this.Text28.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text28.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text28.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text28.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text28.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text28.Indicator = null;
             // 
             // Text28 Interactions
@@ -529,7 +529,7 @@ namespace Reports
             this.Text29.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text29.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text29.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text29.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text29.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text29.Indicator = null;
             // 
             // Text29 Interactions
@@ -554,7 +554,7 @@ namespace Reports
             this.Text30.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text30.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text30.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text30.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text30.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text30.Indicator = null;
             // 
             // Text30 Interactions
@@ -581,7 +581,7 @@ namespace Reports
             this.Text18.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text18.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text18.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text18.Font = new Font("Arial", 12F, ((FontStyle)((FontStyle.Bold))));
+            this.Text18.Font = new Font("Arial", 12F, FontStyle.Bold);
             this.Text18.Indicator = null;
             this.Text18.Interaction = null;
             this.Text18.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -625,7 +625,7 @@ namespace Reports
             this.Текст27.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст27.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст27.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Текст27.Font = new Font("Arial", 12F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст27.Font = new Font("Arial", 12F, FontStyle.Bold);
             this.Текст27.Indicator = null;
             // 
             // Текст27 Interactions
@@ -655,7 +655,7 @@ namespace Reports
             // A transparent base brush lets the odd/even row style show through unless a condition
             // sets another colour.
             this.Текст37.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Текст37.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст37.Font = new Font("Arial", 10F, FontStyle.Bold);
             this.Текст37.Indicator = null;
             this.Текст37.Interaction = null;
             this.Текст37.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -676,7 +676,7 @@ namespace Reports
             this.Текст38.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст38.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст38.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Текст38.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст38.Font = new Font("Arial", 10F, FontStyle.Bold);
             this.Текст38.Indicator = null;
             this.Текст38.Interaction = null;
             this.Текст38.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -697,7 +697,7 @@ namespace Reports
             this.Текст46.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст46.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст46.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Текст46.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст46.Font = new Font("Arial", 10F, FontStyle.Bold);
             this.Текст46.Indicator = null;
             this.Текст46.Interaction = null;
             this.Текст46.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -718,7 +718,7 @@ namespace Reports
             this.Текст47.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст47.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст47.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Текст47.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст47.Font = new Font("Arial", 10F, FontStyle.Bold);
             this.Текст47.Indicator = null;
             this.Текст47.Interaction = null;
             this.Текст47.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -739,7 +739,7 @@ namespace Reports
             this.Текст48.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст48.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст48.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Текст48.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст48.Font = new Font("Arial", 10F, FontStyle.Bold);
             this.Текст48.Indicator = null;
             this.Текст48.Interaction = null;
             this.Текст48.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -760,7 +760,7 @@ namespace Reports
             this.Текст49.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст49.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст49.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Текст49.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст49.Font = new Font("Arial", 10F, FontStyle.Bold);
             this.Текст49.Indicator = null;
             this.Текст49.Interaction = null;
             this.Текст49.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -848,7 +848,7 @@ namespace Reports
             this.Текст69.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст69.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст69.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Текст69.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Regular))));
+            this.Текст69.Font = new Font("Arial", 10F, FontStyle.Regular);
             this.Текст69.Indicator = null;
             this.Текст69.Interaction = null;
             this.Текст69.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -870,7 +870,7 @@ namespace Reports
             this.Текст70.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Текст70.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Текст70.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.SandyBrown);
-            this.Текст70.Font = new Font("Arial", 14F, ((FontStyle)((FontStyle.Bold))));
+            this.Текст70.Font = new Font("Arial", 14F, FontStyle.Bold);
             this.Текст70.Indicator = null;
             this.Текст70.Interaction = null;
             this.Текст70.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -888,7 +888,7 @@ namespace Reports
             this.Text3.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text3.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text3.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Text3.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Bold | FontStyle.Italic))));
+            this.Text3.Font = new Font("Arial", 10F, FontStyle.Bold | FontStyle.Italic);
             this.Text3.Indicator = null;
             this.Text3.Interaction = null;
             this.Text3.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -908,7 +908,7 @@ namespace Reports
             this.Text4.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text4.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text4.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-            this.Text4.Font = new Font("Arial", 10F, ((FontStyle)((FontStyle.Italic))));
+            this.Text4.Font = new Font("Arial", 10F, FontStyle.Italic);
             this.Text4.Indicator = null;
             this.Text4.Interaction = null;
             this.Text4.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -940,7 +940,7 @@ namespace Reports
             this.Text23.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text23.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text23.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text23.Font = new Font("Arial", 12F, ((FontStyle)((FontStyle.Bold))));
+            this.Text23.Font = new Font("Arial", 12F, FontStyle.Bold);
             this.Text23.Indicator = null;
             this.Text23.Interaction = null;
             this.Text23.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
@@ -962,7 +962,7 @@ namespace Reports
             this.Text24.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text24.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text24.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text24.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text24.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text24.Indicator = null;
             // 
             // Text24 Interactions
@@ -987,7 +987,7 @@ namespace Reports
             this.Text31.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text31.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text31.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text31.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text31.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text31.Indicator = null;
             // 
             // Text31 Interactions
@@ -1012,7 +1012,7 @@ namespace Reports
             this.Text32.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text32.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text32.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text32.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text32.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text32.Indicator = null;
             // 
             // Text32 Interactions
@@ -1038,7 +1038,7 @@ namespace Reports
             this.Text33.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text33.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text33.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text33.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text33.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text33.Indicator = null;
             // 
             // Text33 Interactions
@@ -1063,7 +1063,7 @@ namespace Reports
             this.Text34.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text34.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text34.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text34.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text34.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text34.Indicator = null;
             // 
             // Text34 Interactions
@@ -1088,7 +1088,7 @@ namespace Reports
             this.Text35.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text35.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text35.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text35.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text35.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text35.Indicator = null;
             // 
             // Text35 Interactions
@@ -1113,7 +1113,7 @@ namespace Reports
             this.Text36.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text36.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text36.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text36.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text36.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text36.Indicator = null;
             // 
             // Text36 Interactions
@@ -1138,7 +1138,7 @@ namespace Reports
             this.Text37.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text37.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text37.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text37.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text37.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text37.Indicator = null;
             // 
             // Text37 Interactions
@@ -1163,7 +1163,7 @@ namespace Reports
             this.Text38.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text38.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black), false);
             this.Text38.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Wheat);
-            this.Text38.Font = new Font("Arial", 8F, ((FontStyle)((FontStyle.Bold))));
+            this.Text38.Font = new Font("Arial", 8F, FontStyle.Bold);
             this.Text38.Indicator = null;
             // 
             // Text38 Interactions

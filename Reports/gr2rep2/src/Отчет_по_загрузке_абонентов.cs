@@ -1313,7 +1313,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // This resets the font to regular 10 pt Arial. A component reused for a peak row
                 // earlier would otherwise keep the bold style.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
                 // This return keeps the peak test below from running on a zero row and painting it
                 // red over the plain style.
@@ -1332,7 +1332,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // The peak value is shown in bold red on a transparent background. The zero branch
                 // undoes this styling.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
             }
         }
@@ -1388,7 +1388,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // Restores the regular font for a zero maximum so that bold from an earlier row
                 // does not carry over.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
                 // The early return keeps a zero value from reaching the peak comparison.
                 return;
@@ -1402,7 +1402,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // The maximum-column peak gets the same bold red style as the average column.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
             }
         }
@@ -1456,7 +1456,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // Applies the regular font for zero lost calls so that bold from a previous row is
                 // cleared.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
                 // Leaving here keeps a zero row from being painted red by the check that follows.
                 return;
@@ -1472,7 +1472,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // The lost-calls peak uses the same bold red highlight as the answered-calls
                 // columns.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
             }
         }
