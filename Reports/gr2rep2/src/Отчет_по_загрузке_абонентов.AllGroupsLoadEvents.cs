@@ -401,17 +401,17 @@ namespace Reports
 		public void Данные1__BeginRender(object sender, System.EventArgs e)
 		{
 			Текст21_Avg1.Init();
-			((StiSimpleText)(Текст21)).TextValue = "";
+			Текст21.TextValue = "";
 			Текст22_Max1.Init();
-			((StiSimpleText)(Текст22)).TextValue = "";
+			Текст22.TextValue = "";
 			Текст23_Avg1.Init();
-			((StiSimpleText)(Текст23)).TextValue = "";
+			Текст23.TextValue = "";
 			Текст24_Max1.Init();
-			((StiSimpleText)(Текст24)).TextValue = "";
+			Текст24.TextValue = "";
 			Текст25_Avg1.Init();
-			((StiSimpleText)(Текст25)).TextValue = "";
+			Текст25.TextValue = "";
 			Текст26_Max1.Init();
-			((StiSimpleText)(Текст26)).TextValue = "";
+			Текст26.TextValue = "";
 		}
 		
 		/// <summary>
@@ -420,12 +420,12 @@ namespace Reports
 		/// </summary>
 		public void Данные1__EndRender(object sender, System.EventArgs e)
 		{
-			((StiSimpleText)(Текст21)).SetText(new StiGetValue(Текст21_GetValue_End));
-			((StiSimpleText)(Текст22)).SetText(new StiGetValue(Текст22_GetValue_End));
-			((StiSimpleText)(Текст23)).SetText(new StiGetValue(Текст23_GetValue_End));
-			((StiSimpleText)(Текст24)).SetText(new StiGetValue(Текст24_GetValue_End));
-			((StiSimpleText)(Текст25)).SetText(new StiGetValue(Текст25_GetValue_End));
-			((StiSimpleText)(Текст26)).SetText(new StiGetValue(Текст26_GetValue_End));
+			Текст21.SetText(new StiGetValue(Текст21_GetValue_End));
+			Текст22.SetText(new StiGetValue(Текст22_GetValue_End));
+			Текст23.SetText(new StiGetValue(Текст23_GetValue_End));
+			Текст24.SetText(new StiGetValue(Текст24_GetValue_End));
+			Текст25.SetText(new StiGetValue(Текст25_GetValue_End));
+			Текст26.SetText(new StiGetValue(Текст26_GetValue_End));
 		}
 		
 		public void Данные1__Rendering(object sender, System.EventArgs e)
@@ -447,7 +447,7 @@ namespace Reports
 		/// </summary>
 		public void Группы_абонентов__количество_вызовов_в_час_WordsToEnd__EndRender(object sender, System.EventArgs e)
 		{
-			((StiSimpleText)(Текст30)).SetText(new StiGetValue(Текст30_GetValue_End));
+			Текст30.SetText(new StiGetValue(Текст30_GetValue_End));
 		}
 	}
 }

@@ -223,7 +223,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 			#region SetEndValue
 			// Converts the finished Текст21_Avg1 aggregate to decimal and rounds it to 2 places
 			// for the footer. For example, 4.567 shows as 4.57.
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст21_Avg1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст21_Avg1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -242,7 +242,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 			#region SetEndValue
 			// The aggregate is converted to decimal before rounding, so the rounding works
 			// whatever numeric type the aggregate returns.
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст22_Max1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст22_Max1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -258,7 +258,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 		public string Текст23_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			#region SetEndValue
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст23_Avg1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст23_Avg1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -274,7 +274,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 		public string Текст24_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			#region SetEndValue
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст24_Max1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст24_Max1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -290,7 +290,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 		public string Текст25_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			#region SetEndValue
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст25_Avg1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст25_Avg1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -306,7 +306,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 		public string Текст26_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			#region SetEndValue
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст26_Max1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст26_Max1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
