@@ -343,8 +343,8 @@ namespace Reports
             page39.Alias = "LoadByGroup";
             page39.Guid = "9c3c656515bf4977911e8f5bfeb55524";
             page39.Name = "MainPage";
-            page39.PageHeight = ((double)(29.7));
-            page39.PageWidth = ((double)(21));
+            page39.PageHeight = 29.7;
+            page39.PageWidth = 21;
             page39.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 2, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             page39.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
             Stimulsoft.Report.Components.StiPageFooterBand footerBand40 = new Stimulsoft.Report.Components.StiPageFooterBand();

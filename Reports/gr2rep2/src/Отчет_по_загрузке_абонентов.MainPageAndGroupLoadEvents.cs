@@ -44,7 +44,7 @@ e.Value = LoadByGroups.NumOfUnansweredCallsPerHourMax_Max;
 			// Zero is tested before the peak test, so an all-zero column stays plain even though
 			// zero is then also its maximum. Swapping the two branches would turn every zero cell
 			// bold red.
-			if ((decimal)ChangeType(LoadByGroups.NumOfUnansweredCallsPerHourMax_Max, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(LoadByGroups.NumOfUnansweredCallsPerHourMax_Max, typeof(decimal), true) == 0M)
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
@@ -93,7 +93,7 @@ e.Value = LoadByGroups.NumOfAllCallsPerHourAvg_Avg;
 			#region SetConditions
 			// Same layout as Текст18_Conditions: zero first, then a peak test against Totals.Max
 			// over Данные1 via "GetTotal9".
-			if ((decimal)ChangeType(LoadByGroups.NumOfAllCallsPerHourAvg_Avg, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(LoadByGroups.NumOfAllCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
@@ -137,7 +137,7 @@ e.Value = LoadByGroups.NumOfAllCallsPerHourMax_Max;
 			#region SetConditions
 			// Same layout as Текст18_Conditions: zero first, then a peak test against Totals.Max
 			// over Данные1 via "GetTotal11".
-			if ((decimal)ChangeType(LoadByGroups.NumOfAllCallsPerHourMax_Max, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(LoadByGroups.NumOfAllCallsPerHourMax_Max, typeof(decimal), true) == 0M)
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
@@ -457,7 +457,7 @@ e.Value = GroupLoadByHour.NumOfAnsweredCallsPerHourAvg_Avg;
 			// Hourly detail uses the same zero-then-peak rule. Here the peak is taken over Данные2
 			// through "GetTotal13", so it is the maximum within the hours shown, not across
 			// groups.
-			if ((decimal)ChangeType(GroupLoadByHour.NumOfAnsweredCallsPerHourAvg_Avg, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(GroupLoadByHour.NumOfAnsweredCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
@@ -501,7 +501,7 @@ e.Value = GroupLoadByHour.NumOfAnsweredCallsPerHourMax_Max;
 		{
 			#region SetConditions
 			// Same zero-then-peak rule, over Данные2 via "GetTotal15".
-			if ((decimal)ChangeType(GroupLoadByHour.NumOfAnsweredCallsPerHourMax_Max, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(GroupLoadByHour.NumOfAnsweredCallsPerHourMax_Max, typeof(decimal), true) == 0M)
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
@@ -544,7 +544,7 @@ e.Value = GroupLoadByHour.NumOfUnansweredCallsPerHourAvg_Avg;
 		{
 			#region SetConditions
 			// Same zero-then-peak rule, over Данные2 via "GetTotal17".
-			if ((decimal)ChangeType(GroupLoadByHour.NumOfUnansweredCallsPerHourAvg_Avg, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(GroupLoadByHour.NumOfUnansweredCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
@@ -587,7 +587,7 @@ e.Value = GroupLoadByHour.NumOfUnansweredCallsPerHourMax_Max;
 		{
 			#region SetConditions
 			// Same zero-then-peak rule, over Данные2 via "GetTotal19".
-			if ((decimal)ChangeType(GroupLoadByHour.NumOfUnansweredCallsPerHourMax_Max, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(GroupLoadByHour.NumOfUnansweredCallsPerHourMax_Max, typeof(decimal), true) == 0M)
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
@@ -630,7 +630,7 @@ e.Value = GroupLoadByHour.NumOfAllCallsPerHourAvg_Avg;
 		{
 			#region SetConditions
 			// Same zero-then-peak rule, over Данные2 via "GetTotal21".
-			if ((decimal)ChangeType(GroupLoadByHour.NumOfAllCallsPerHourAvg_Avg, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(GroupLoadByHour.NumOfAllCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));

@@ -1307,7 +1307,7 @@ namespace Reports
             // stays plain black even when every group is zero. Otherwise the maximum would be zero
             // and each row would be highlighted. ChangeType converts the field to decimal before
             // it is compared with zero.
-            if ((decimal)ChangeType(LoadByGroups.NumOfAnsweredCallsPerHourAvg_Avg, typeof(decimal), true) == (Decimal)(0))
+            if ((decimal)ChangeType(LoadByGroups.NumOfAnsweredCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Black);
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
@@ -1382,7 +1382,7 @@ namespace Reports
         {
             // A zero maximum is styled plain and returns early, so an all-zero report has no
             // highlighted rows.
-            if ((decimal)ChangeType(LoadByGroups.NumOfAnsweredCallsPerHourMax_Max, typeof(decimal), true) == (Decimal)(0))
+            if ((decimal)ChangeType(LoadByGroups.NumOfAnsweredCallsPerHourMax_Max, typeof(decimal), true) == 0M)
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Black);
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
@@ -1450,7 +1450,7 @@ namespace Reports
         {
             // Zero lost calls are shown plain and the method returns before the peak check.
             // Without this, a period with no lost calls would mark every group as the peak.
-            if ((decimal)ChangeType(LoadByGroups.NumOfUnansweredCallsPerHourAvg_Avg, typeof(decimal), true) == (Decimal)(0))
+            if ((decimal)ChangeType(LoadByGroups.NumOfUnansweredCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Black);
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
