@@ -44,10 +44,10 @@ e.Value = LoadByGroups.NumOfUnansweredCallsPerHourMax_Max;
 			// Zero is tested before the peak test, so an all-zero column stays plain even though
 			// zero is then also its maximum. Swapping the two branches would turn every zero cell
 			// bold red.
-			if ((decimal)ChangeType(LoadByGroups.NumOfUnansweredCallsPerHourMax_Max, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(LoadByGroups.NumOfUnansweredCallsPerHourMax_Max, typeof(decimal), true) == 0M)
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				// Opaque black text on a fully transparent background (alpha 0) in regular Arial
 				// 10. This is the plain look used for zero values.
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f), Stimulsoft.Report.Components.StiConditionPermissions.All);
@@ -55,8 +55,8 @@ e.Value = LoadByGroups.NumOfUnansweredCallsPerHourMax_Max;
 			}
 			else if (LoadByGroups.NumOfUnansweredCallsPerHourMax_Max == Stimulsoft.Report.Totals.Max(Данные1, this, "GetTotal7"))
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 255, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				// Opaque red text on the same transparent background in bold Arial 10. This marks
 				// the column peak; every row that ties the peak gets it.
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
@@ -93,17 +93,17 @@ e.Value = LoadByGroups.NumOfAllCallsPerHourAvg_Avg;
 			#region SetConditions
 			// Same layout as Текст18_Conditions: zero first, then a peak test against Totals.Max
 			// over Данные1 via "GetTotal9".
-			if ((decimal)ChangeType(LoadByGroups.NumOfAllCallsPerHourAvg_Avg, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(LoadByGroups.NumOfAllCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
 			else if (LoadByGroups.NumOfAllCallsPerHourAvg_Avg == Stimulsoft.Report.Totals.Max(Данные1, this, "GetTotal9"))
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 255, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
@@ -137,17 +137,17 @@ e.Value = LoadByGroups.NumOfAllCallsPerHourMax_Max;
 			#region SetConditions
 			// Same layout as Текст18_Conditions: zero first, then a peak test against Totals.Max
 			// over Данные1 via "GetTotal11".
-			if ((decimal)ChangeType(LoadByGroups.NumOfAllCallsPerHourMax_Max, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(LoadByGroups.NumOfAllCallsPerHourMax_Max, typeof(decimal), true) == 0M)
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
 			else if (LoadByGroups.NumOfAllCallsPerHourMax_Max == Stimulsoft.Report.Totals.Max(Данные1, this, "GetTotal11"))
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 255, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
@@ -223,7 +223,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 			#region SetEndValue
 			// Converts the finished Текст21_Avg1 aggregate to decimal and rounds it to 2 places
 			// for the footer. For example, 4.567 shows as 4.57.
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст21_Avg1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст21_Avg1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -242,7 +242,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 			#region SetEndValue
 			// The aggregate is converted to decimal before rounding, so the rounding works
 			// whatever numeric type the aggregate returns.
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст22_Max1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст22_Max1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -258,7 +258,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 		public string Текст23_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			#region SetEndValue
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст23_Avg1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст23_Avg1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -274,7 +274,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 		public string Текст24_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			#region SetEndValue
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст24_Max1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст24_Max1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -290,7 +290,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 		public string Текст25_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			#region SetEndValue
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст25_Avg1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст25_Avg1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -306,7 +306,7 @@ e.Value = ToString(sender, ReportTooltipPressForHorlyWorkloadAllGroups, false);
 		public string Текст26_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			#region SetEndValue
-			return ToString(sender, Math.Round((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Текст26_Max1).GetValue(), typeof(decimal), true), 2), true);
+			return ToString(sender, Math.Round((decimal)ChangeType(Текст26_Max1.GetValue(), typeof(decimal), true), 2), true);
 			#endregion SetEndValue
 		} 
 
@@ -457,17 +457,17 @@ e.Value = GroupLoadByHour.NumOfAnsweredCallsPerHourAvg_Avg;
 			// Hourly detail uses the same zero-then-peak rule. Here the peak is taken over Данные2
 			// through "GetTotal13", so it is the maximum within the hours shown, not across
 			// groups.
-			if ((decimal)ChangeType(GroupLoadByHour.NumOfAnsweredCallsPerHourAvg_Avg, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(GroupLoadByHour.NumOfAnsweredCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
 			else if (GroupLoadByHour.NumOfAnsweredCallsPerHourAvg_Avg == Stimulsoft.Report.Totals.Max(Данные2, this, "GetTotal13"))
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 255, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
@@ -501,17 +501,17 @@ e.Value = GroupLoadByHour.NumOfAnsweredCallsPerHourMax_Max;
 		{
 			#region SetConditions
 			// Same zero-then-peak rule, over Данные2 via "GetTotal15".
-			if ((decimal)ChangeType(GroupLoadByHour.NumOfAnsweredCallsPerHourMax_Max, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(GroupLoadByHour.NumOfAnsweredCallsPerHourMax_Max, typeof(decimal), true) == 0M)
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
 			else if (GroupLoadByHour.NumOfAnsweredCallsPerHourMax_Max == Stimulsoft.Report.Totals.Max(Данные2, this, "GetTotal15"))
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 255, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
@@ -544,17 +544,17 @@ e.Value = GroupLoadByHour.NumOfUnansweredCallsPerHourAvg_Avg;
 		{
 			#region SetConditions
 			// Same zero-then-peak rule, over Данные2 via "GetTotal17".
-			if ((decimal)ChangeType(GroupLoadByHour.NumOfUnansweredCallsPerHourAvg_Avg, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(GroupLoadByHour.NumOfUnansweredCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
 			else if (GroupLoadByHour.NumOfUnansweredCallsPerHourAvg_Avg == Stimulsoft.Report.Totals.Max(Данные2, this, "GetTotal17"))
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 255, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
@@ -587,17 +587,17 @@ e.Value = GroupLoadByHour.NumOfUnansweredCallsPerHourMax_Max;
 		{
 			#region SetConditions
 			// Same zero-then-peak rule, over Данные2 via "GetTotal19".
-			if ((decimal)ChangeType(GroupLoadByHour.NumOfUnansweredCallsPerHourMax_Max, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(GroupLoadByHour.NumOfUnansweredCallsPerHourMax_Max, typeof(decimal), true) == 0M)
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
 			else if (GroupLoadByHour.NumOfUnansweredCallsPerHourMax_Max == Stimulsoft.Report.Totals.Max(Данные2, this, "GetTotal19"))
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 255, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
@@ -630,17 +630,17 @@ e.Value = GroupLoadByHour.NumOfAllCallsPerHourAvg_Avg;
 		{
 			#region SetConditions
 			// Same zero-then-peak rule, over Данные2 via "GetTotal21".
-			if ((decimal)ChangeType(GroupLoadByHour.NumOfAllCallsPerHourAvg_Avg, typeof(decimal), true) == (decimal)0)
+			if ((decimal)ChangeType(GroupLoadByHour.NumOfAllCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}
 			else if (GroupLoadByHour.NumOfAllCallsPerHourAvg_Avg == Stimulsoft.Report.Totals.Max(Данные2, this, "GetTotal21"))
 			{
-				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0))));
-				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))));
+				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 255, 0, 0));
+				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
 			}

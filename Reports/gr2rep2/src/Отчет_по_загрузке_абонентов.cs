@@ -1307,13 +1307,13 @@ namespace Reports
             // stays plain black even when every group is zero. Otherwise the maximum would be zero
             // and each row would be highlighted. ChangeType converts the field to decimal before
             // it is compared with zero.
-            if ((decimal)ChangeType(LoadByGroups.NumOfAnsweredCallsPerHourAvg_Avg, typeof(decimal), true) == (Decimal)(0))
+            if ((decimal)ChangeType(LoadByGroups.NumOfAnsweredCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Black);
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // This resets the font to regular 10 pt Arial. A component reused for a peak row
                 // earlier would otherwise keep the bold style.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
                 // This return keeps the peak test below from running on a zero row and painting it
                 // red over the plain style.
@@ -1332,7 +1332,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // The peak value is shown in bold red on a transparent background. The zero branch
                 // undoes this styling.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
             }
         }
@@ -1382,13 +1382,13 @@ namespace Reports
         {
             // A zero maximum is styled plain and returns early, so an all-zero report has no
             // highlighted rows.
-            if ((decimal)ChangeType(LoadByGroups.NumOfAnsweredCallsPerHourMax_Max, typeof(decimal), true) == (Decimal)(0))
+            if ((decimal)ChangeType(LoadByGroups.NumOfAnsweredCallsPerHourMax_Max, typeof(decimal), true) == 0M)
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Black);
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // Restores the regular font for a zero maximum so that bold from an earlier row
                 // does not carry over.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
                 // The early return keeps a zero value from reaching the peak comparison.
                 return;
@@ -1402,7 +1402,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // The maximum-column peak gets the same bold red style as the average column.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
             }
         }
@@ -1450,13 +1450,13 @@ namespace Reports
         {
             // Zero lost calls are shown plain and the method returns before the peak check.
             // Without this, a period with no lost calls would mark every group as the peak.
-            if ((decimal)ChangeType(LoadByGroups.NumOfUnansweredCallsPerHourAvg_Avg, typeof(decimal), true) == (Decimal)(0))
+            if ((decimal)ChangeType(LoadByGroups.NumOfUnansweredCallsPerHourAvg_Avg, typeof(decimal), true) == 0M)
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Black);
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // Applies the regular font for zero lost calls so that bold from a previous row is
                 // cleared.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Regular)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
                 // Leaving here keeps a zero row from being painted red by the check that follows.
                 return;
@@ -1472,7 +1472,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 // The lost-calls peak uses the same bold red highlight as the answered-calls
                 // columns.
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, ((global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold))), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new global::System.Drawing.Font("Arial", 10F, (global::System.Drawing.FontStyle.Regular | global::System.Drawing.FontStyle.Bold)), Stimulsoft.Report.Components.StiConditionPermissions.All);
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
             }
         }
