@@ -8,14 +8,14 @@ namespace StatService
 	/// </summary>
 	internal struct ProductVersion
 	{
-		public int V1;
-		public int V2;
-		public int V3;
-		public int V4;
+		public int Major;
+		public int Minor;
+		public int Build;
+		public int Revision;
 
 		public override string ToString()
 		{
-			return V1.ToString(CultureInfo.InvariantCulture) + '.' + V2.ToString(CultureInfo.InvariantCulture) + '.' + V3.ToString(CultureInfo.InvariantCulture) + '.' + V4.ToString(CultureInfo.InvariantCulture);
+			return Major.ToString(CultureInfo.InvariantCulture) + '.' + Minor.ToString(CultureInfo.InvariantCulture) + '.' + Build.ToString(CultureInfo.InvariantCulture) + '.' + Revision.ToString(CultureInfo.InvariantCulture);
 		}
 	}
 }

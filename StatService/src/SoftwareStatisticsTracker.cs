@@ -940,8 +940,9 @@ namespace StatService {
 
             statFolder = Path.Combine(statFolder, productKeyClear);
 
-            // The "_" joins are applied after Combine, so the leaf is V1_V2_V3_V4, e.g. "2_1_0_5".
-            statFolder = Path.Combine(statFolder, m_productVersion.V1.ToString(CultureInfo.InvariantCulture)) + "_" + m_productVersion.V2.ToString(CultureInfo.InvariantCulture) + "_" + m_productVersion.V3.ToString(CultureInfo.InvariantCulture) + "_" + m_productVersion.V4.ToString(CultureInfo.InvariantCulture);
+            // The "_" joins are applied after Combine, so the leaf is Major_Minor_Build_Revision,
+            // e.g. "2_1_0_5".
+            statFolder = Path.Combine(statFolder, m_productVersion.Major.ToString(CultureInfo.InvariantCulture)) + "_" + m_productVersion.Minor.ToString(CultureInfo.InvariantCulture) + "_" + m_productVersion.Build.ToString(CultureInfo.InvariantCulture) + "_" + m_productVersion.Revision.ToString(CultureInfo.InvariantCulture);
 
             if (!SoftwareStatisticsFileUtils.ForceDirectories(statFolder)) return;
 
@@ -1059,10 +1060,10 @@ namespace StatService {
 
             Version fileVer = entryAssembly.GetName().Version;
 
-            m_productVersion.V1 = fileVer.Major;
-            m_productVersion.V2 = fileVer.Minor;
-            m_productVersion.V3 = fileVer.Build;
-            m_productVersion.V4 = fileVer.Revision;
+            m_productVersion.Major = fileVer.Major;
+            m_productVersion.Minor = fileVer.Minor;
+            m_productVersion.Build = fileVer.Build;
+            m_productVersion.Revision = fileVer.Revision;
         }
     }
 }
