@@ -671,12 +671,12 @@ namespace StatService {
                             out respData);
 
                         // respData is used as returned by Post, for every result.
-                        string sdayAnsw = Encoding.UTF8.GetString(respData, 0, respData.Length);
+                        string answer = Encoding.UTF8.GetString(respData, 0, respData.Length);
 
                         switch (sendRes) {
                         case SoftwareStatisticsHttpRequestResult.StatHttpOk:
                             m_trackerSettings.ErrorCode =
-                            SoftwareStatisticsUtils.StrToIntDef(sdayAnsw, 50);
+                            SoftwareStatisticsUtils.StrToIntDef(answer, 50);
                             break;
                         case SoftwareStatisticsHttpRequestResult.StatHttpNoConnection:
                             m_trackerSettings.ErrorCode = 254;
