@@ -488,7 +488,7 @@ namespace StatService {
                         break;
                     }
 
-                    bool sended = SendCurrentStatEvents(IsFinishing);
+                    bool sendAttempted = SendCurrentStatEvents(IsFinishing);
 
                     if (m_threadTerminated) {
                         break;
@@ -497,7 +497,7 @@ namespace StatService {
                     // TryEnter means the worker never blocks on the lock here. It waits up to a
                     // minute only if nothing is queued and it is not stopping; PostStatEventXml
                     // and FinitThread pulse it awake.
-                    if (!sended && Monitor.TryEnter(m_lock)) {
+                    if (!sendAttempted && Monitor.TryEnter(m_lock)) {
                         try {
                             if (m_statEventQueue == null && !m_threadTerminated) {
                                 Monitor.Wait(m_lock, TimeSpan.FromMinutes(1));
@@ -631,9 +631,9 @@ namespace StatService {
 
         private bool SendCurrentStatEvents(bool onExit) {
             // With nothing pending it returns false, so the worker may wait.
-            bool sendSuccessed = !string.IsNullOrEmpty(m_currentStatEventsXml);
+            bool sendAttempted = !string.IsNullOrEmpty(m_currentStatEventsXml);
 
-            if (sendSuccessed) {
+            if (sendAttempted) {
                 DateTime curTime = DateTime.Now;
 
                 if (DetectNeedSend(curTime, onExit)) {
@@ -707,7 +707,7 @@ namespace StatService {
 
                     ProcessErrorCode(m_trackerSettings.ErrorCode);
                 } else {
-                    sendSuccessed = false;
+                    sendAttempted = false;
                 }
             }
 
@@ -716,7 +716,7 @@ namespace StatService {
                 IsFinishing = false;
             }
 
-            return sendSuccessed;
+            return sendAttempted;
         }
 
         private static bool IsValidXml(string xmlString) {
