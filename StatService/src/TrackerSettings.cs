@@ -7,7 +7,7 @@ namespace StatService {
     /// next settings request, the last error code, and per-name id ranges.
     /// </summary>
     public class TrackerSettings {
-        private readonly List<TrackerIdRanges> ms_trackerSettingsList = new List<TrackerIdRanges>();
+        private readonly List<TrackerIdRanges> m_idRanges = new List<TrackerIdRanges>();
         private string m_settingsString;
 
         public DateTime PrevConnTime {
@@ -55,7 +55,7 @@ namespace StatService {
                 SendData = true;
                 // Defaults to one day, in seconds; NextConnTime adds this to PrevConnTime.
                 WaitTimeout = 3600 * 24;
-                ms_trackerSettingsList.Clear();
+                m_idRanges.Clear();
 
                 // A null or empty string leaves the defaults in place; PrevConnTime has still been
                 // moved to now.
@@ -98,7 +98,7 @@ namespace StatService {
                     value1 = SoftwareStatisticsUtils.StrToIntDef(valuestr, 0);
                     value2 = SoftwareStatisticsUtils.StrToIntDef(value2str, 0);
 
-                    ms_trackerSettingsList.Add(new TrackerIdRanges(value1, value2, name));
+                    m_idRanges.Add(new TrackerIdRanges(value1, value2, name));
                 }
             }
         }
