@@ -453,7 +453,7 @@ namespace StatService {
                         ".usage-tracker.example/get_settings.php?key=" +
                             ProductKey +
                                 "&version=" +
-                                    (object)m_productVersion +
+                                    m_productVersion +
                                         "&tracker=" +
                                             TrackerVersion;
 
