@@ -552,8 +552,7 @@ namespace StatService
             string s = string.Empty;
             for (int i = 0; i < bt.Length; i++)
             {
-                byte b = bt[i];
-                int n = b;
+                int n = bt[i];
                 int n1 = n & 15;
                 int n2 = (n >> 4) & 15;
                 // 0x41 is 'A', so nibble values 10 to 15 map to 'A' through 'F'.
@@ -631,24 +630,22 @@ namespace StatService
         {
             // Empty properties contribute "" and the rest are joined without separators, so the
             // result is stable only while each property value stays the same.
-            string result = SoftwareStatisticsSysInfo.Identifier("Win32_BIOS", "Manufacturer")
+            return SoftwareStatisticsSysInfo.Identifier("Win32_BIOS", "Manufacturer")
             + SoftwareStatisticsSysInfo.Identifier("Win32_BIOS", "SMBIOSBIOSVersion")
             + SoftwareStatisticsSysInfo.Identifier("Win32_BIOS", "IdentificationCode")
             + SoftwareStatisticsSysInfo.Identifier("Win32_BIOS", "SerialNumber")
             + SoftwareStatisticsSysInfo.Identifier("Win32_BIOS", "ReleaseDate")
             + SoftwareStatisticsSysInfo.Identifier("Win32_BIOS", "Version");
-            return result;
         }
 
         // Return motherboard identifier
         private static string BaseId()
         {
-            string result = SoftwareStatisticsSysInfo.Identifier("Win32_BaseBoard", "Model")
+            return SoftwareStatisticsSysInfo.Identifier("Win32_BaseBoard", "Model")
             + SoftwareStatisticsSysInfo.Identifier("Win32_BaseBoard", "Manufacturer")
             + SoftwareStatisticsSysInfo.Identifier("Win32_BaseBoard", "Name")
             + SoftwareStatisticsSysInfo.Identifier("Win32_BaseBoard", "Product")
             + SoftwareStatisticsSysInfo.Identifier("Win32_BaseBoard", "SerialNumber");
-            return result;
         }
 
         #endregion    

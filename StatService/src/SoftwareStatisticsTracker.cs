@@ -158,9 +158,7 @@ namespace StatService {
         }
 
         private void PostStatEvent(SoftwareStatisticsEvent statEvent) {
-            string statEventXml = StatEventToXml(statEvent);
-
-            PostStatEventXml(statEventXml);
+            PostStatEventXml(StatEventToXml(statEvent));
         }
 
         private string StatEventToXml(SoftwareStatisticsEvent statEvent) {
@@ -377,9 +375,7 @@ namespace StatService {
         }
 
         public void AddCustomEvent(SoftwareStatisticsEvent statEvent) {
-            string statEventXml = StatEventToXml(statEvent);
-
-            PostStatEventXml(statEventXml);
+            PostStatEventXml(StatEventToXml(statEvent));
         }
 
         private void PostStatEventXml(string statEventXml) {
@@ -912,11 +908,10 @@ namespace StatService {
         private string GetNextStorageFileName() {
             ms_storageNumber++;
 
-            string fileName =
+            return
                 Path.Combine(
                     m_statFolder,
                     "event-" + ExecutionKey + "-" + ms_storageNumber.ToString("X3", CultureInfo.InvariantCulture) + ".xml");
-            return fileName;
         }
 
         private void InitStatFolder() {

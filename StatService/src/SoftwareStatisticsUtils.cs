@@ -25,9 +25,8 @@ namespace StatService
             DateTime dt = DateTime.Now;
             // Uses the 12-hour "hh", so morning and evening times share a prefix; the tick suffix
             // keeps keys apart, e.g. ticks ending 4567890 give "...-567890".
-            string key1 = DateTime.Now.ToString("yyMMdd-hhmmss-", CultureInfo.InvariantCulture) +
-                          (dt.Ticks % 1000000).ToString(CultureInfo.InvariantCulture);
-            return key1;
+            return DateTime.Now.ToString("yyMMdd-hhmmss-", CultureInfo.InvariantCulture) +
+                   (dt.Ticks % 1000000).ToString(CultureInfo.InvariantCulture);
         }
 
         public static int StrToIntDef(string s, int def)
