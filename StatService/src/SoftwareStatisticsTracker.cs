@@ -158,9 +158,7 @@ namespace StatService {
         }
 
         private void PostStatEvent(SoftwareStatisticsEvent statEvent) {
-            string statEventXml = StatEventToXml(statEvent);
-
-            PostStatEventXml(statEventXml);
+            PostStatEventXml(StatEventToXml(statEvent));
         }
 
         private string StatEventToXml(SoftwareStatisticsEvent statEvent) {
@@ -377,9 +375,7 @@ namespace StatService {
         }
 
         public void AddCustomEvent(SoftwareStatisticsEvent statEvent) {
-            string statEventXml = StatEventToXml(statEvent);
-
-            PostStatEventXml(statEventXml);
+            PostStatEventXml(StatEventToXml(statEvent));
         }
 
         private void PostStatEventXml(string statEventXml) {
@@ -453,7 +449,7 @@ namespace StatService {
                         ".usage-tracker.example/get_settings.php?key=" +
                             ProductKey +
                                 "&version=" +
-                                    (object)m_productVersion +
+                                    m_productVersion +
                                         "&tracker=" +
                                             TrackerVersion;
 
@@ -488,7 +484,7 @@ namespace StatService {
                         break;
                     }
 
-                    bool sended = SendCurrentStatEvents(IsFinishing);
+                    bool sendAttempted = SendCurrentStatEvents(IsFinishing);
 
                     if (m_threadTerminated) {
                         break;
@@ -497,7 +493,7 @@ namespace StatService {
                     // TryEnter means the worker never blocks on the lock here. It waits up to a
                     // minute only if nothing is queued and it is not stopping; PostStatEventXml
                     // and FinitThread pulse it awake.
-                    if (!sended && Monitor.TryEnter(m_lock)) {
+                    if (!sendAttempted && Monitor.TryEnter(m_lock)) {
                         try {
                             if (m_statEventQueue == null && !m_threadTerminated) {
                                 Monitor.Wait(m_lock, TimeSpan.FromMinutes(1));
@@ -631,9 +627,9 @@ namespace StatService {
 
         private bool SendCurrentStatEvents(bool onExit) {
             // With nothing pending it returns false, so the worker may wait.
-            bool sendSuccessed = !string.IsNullOrEmpty(m_currentStatEventsXml);
+            bool sendAttempted = !string.IsNullOrEmpty(m_currentStatEventsXml);
 
-            if (sendSuccessed) {
+            if (sendAttempted) {
                 DateTime curTime = DateTime.Now;
 
                 if (DetectNeedSend(curTime, onExit)) {
@@ -671,12 +667,12 @@ namespace StatService {
                             out respData);
 
                         // respData is used as returned by Post, for every result.
-                        string sdayAnsw = Encoding.UTF8.GetString(respData, 0, respData.Length);
+                        string answer = Encoding.UTF8.GetString(respData, 0, respData.Length);
 
                         switch (sendRes) {
                         case SoftwareStatisticsHttpRequestResult.StatHttpOk:
                             m_trackerSettings.ErrorCode =
-                            SoftwareStatisticsUtils.StrToIntDef(sdayAnsw, 50);
+                            SoftwareStatisticsUtils.StrToIntDef(answer, 50);
                             break;
                         case SoftwareStatisticsHttpRequestResult.StatHttpNoConnection:
                             m_trackerSettings.ErrorCode = 254;
@@ -707,7 +703,7 @@ namespace StatService {
 
                     ProcessErrorCode(m_trackerSettings.ErrorCode);
                 } else {
-                    sendSuccessed = false;
+                    sendAttempted = false;
                 }
             }
 
@@ -716,7 +712,7 @@ namespace StatService {
                 IsFinishing = false;
             }
 
-            return sendSuccessed;
+            return sendAttempted;
         }
 
         private static bool IsValidXml(string xmlString) {
@@ -912,11 +908,10 @@ namespace StatService {
         private string GetNextStorageFileName() {
             ms_storageNumber++;
 
-            string fileName =
+            return
                 Path.Combine(
                     m_statFolder,
                     "event-" + ExecutionKey + "-" + ms_storageNumber.ToString("X3", CultureInfo.InvariantCulture) + ".xml");
-            return fileName;
         }
 
         private void InitStatFolder() {
@@ -940,8 +935,9 @@ namespace StatService {
 
             statFolder = Path.Combine(statFolder, productKeyClear);
 
-            // The "_" joins are applied after Combine, so the leaf is V1_V2_V3_V4, e.g. "2_1_0_5".
-            statFolder = Path.Combine(statFolder, m_productVersion.V1.ToString(CultureInfo.InvariantCulture)) + "_" + m_productVersion.V2.ToString(CultureInfo.InvariantCulture) + "_" + m_productVersion.V3.ToString(CultureInfo.InvariantCulture) + "_" + m_productVersion.V4.ToString(CultureInfo.InvariantCulture);
+            // The "_" joins are applied after Combine, so the leaf is Major_Minor_Build_Revision,
+            // e.g. "2_1_0_5".
+            statFolder = Path.Combine(statFolder, m_productVersion.Major.ToString(CultureInfo.InvariantCulture)) + "_" + m_productVersion.Minor.ToString(CultureInfo.InvariantCulture) + "_" + m_productVersion.Build.ToString(CultureInfo.InvariantCulture) + "_" + m_productVersion.Revision.ToString(CultureInfo.InvariantCulture);
 
             if (!SoftwareStatisticsFileUtils.ForceDirectories(statFolder)) return;
 
@@ -1059,10 +1055,10 @@ namespace StatService {
 
             Version fileVer = entryAssembly.GetName().Version;
 
-            m_productVersion.V1 = fileVer.Major;
-            m_productVersion.V2 = fileVer.Minor;
-            m_productVersion.V3 = fileVer.Build;
-            m_productVersion.V4 = fileVer.Revision;
+            m_productVersion.Major = fileVer.Major;
+            m_productVersion.Minor = fileVer.Minor;
+            m_productVersion.Build = fileVer.Build;
+            m_productVersion.Revision = fileVer.Revision;
         }
     }
 }
