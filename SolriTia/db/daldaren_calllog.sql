@@ -1,5 +1,5 @@
 /* Call log database of the Daldaren server (alias daldaren_calllog), the plainest schema on
-   which the program's queries run (Classes/DBWork.cs, PBXWork.cs, CallsAnalyser.2.cs).
+   which the program's queries run (Classes/DBWork.cs, PBXWork.cs, CallsAnalyser.DataLoading.cs).
    Types follow what the code unboxes: SMALLINT where it reads short, INTEGER where it reads int.
    Applied by db/setup.sh to a new empty database. */
 

@@ -1,5 +1,5 @@
 /* Address book of the Daldaren server (alias daldaren_contacts), the plainest schema on which
-   the program's queries run (Classes/DBWork.cs GetContactsInfo, CallsAnalyser.2.cs FillContacts).
+   the program's queries run (Classes/DBWork.cs GetContactsInfo, CallsAnalyser.DataLoading.cs FillContacts).
    Applied by db/setup.sh to a new empty database. */
 
 CREATE TABLE CONTACTS (
