@@ -373,7 +373,7 @@ namespace SolriTia.Classes
 			DateTime AbsCallEnd = CallBegin + TimeSpan.FromSeconds(AbsDurationSec); //абсолютный конец всего вызова
 			// This is the moment the connected part begins: the overall end minus the connected
 			// duration.
-			DateTime ConnCallEnd = (AbsCallEnd - TimeSpan.FromSeconds(ConnDurationSec)); //начало соединённой части вызова
+			DateTime ConnCallBegin = (AbsCallEnd - TimeSpan.FromSeconds(ConnDurationSec)); //начало соединённой части вызова
 			DateTime FirstCallBegin = CallBegin;
 			// Truncates to the start of the next hour: 10:50:30 + 1 h - 50 min - 30 s = 11:00:00.
 			// Milliseconds are not removed.
@@ -381,22 +381,22 @@ namespace SolriTia.Classes
 			int FirstCallAbsDuration = (int)((FirstCallEnd - FirstCallBegin).TotalSeconds);
 			// This is the total length left after the first piece. It becomes the second piece's
 			// CallLength, not a connected time.
-			int FirstCallConnDuration = AbsDurationSec - (int)((FirstCallEnd - FirstCallBegin).TotalSeconds);
-			int LastCallConnDuration, LastCallAbsDuration;
+			int RestAbsDuration = AbsDurationSec - (int)((FirstCallEnd - FirstCallBegin).TotalSeconds);
+			int FirstCallConnDuration, RestConnDuration;
 			// If connection began before the hour boundary, the first piece gets the connected
 			// seconds from connection to the boundary, and the tail keeps the rest. Otherwise the
 			// first piece has no connected time and the tail keeps all of it.
-			if (ConnCallEnd < FirstCallEnd)
+			if (ConnCallBegin < FirstCallEnd)
 			{
-				DateTime LastCallBegin = ConnCallEnd; //начало второго, можно сказать "хвостового" участка вызова (если он существует), где есть соединённая часть или соединение проиходит сразу
+				DateTime LastCallBegin = ConnCallBegin; //начало второго, можно сказать "хвостового" участка вызова (если он существует), где есть соединённая часть или соединение проиходит сразу
 				DateTime LastCallEnd = FirstCallEnd; //конец второго участка
-				LastCallConnDuration = (int)((LastCallEnd - LastCallBegin).TotalSeconds);
-				LastCallAbsDuration = ConnDurationSec - (int)((LastCallEnd - LastCallBegin).TotalSeconds);
+				FirstCallConnDuration = (int)((LastCallEnd - LastCallBegin).TotalSeconds);
+				RestConnDuration = ConnDurationSec - (int)((LastCallEnd - LastCallBegin).TotalSeconds);
 			}
 			else
 			{
-				LastCallConnDuration = 0;
-				LastCallAbsDuration = ConnDurationSec;
+				FirstCallConnDuration = 0;
+				RestConnDuration = ConnDurationSec;
 			}
 			bool VirtCall1, VirtCall2;
 			// Only the first piece of a non-virtual call stays non-virtual. Every later piece, and
@@ -429,7 +429,7 @@ namespace SolriTia.Classes
 			if (LongCallRow.Table.Columns.IndexOf("GroupID") != -1 && !LongCallRow.IsNull("GroupID"))
 				ShortCallRow1["GroupID"] = LongCallRow.Field<string>("GroupID");
 			ShortCallRow1["CallLength"] = FirstCallAbsDuration;
-			ShortCallRow1["ConnLength"] = LastCallConnDuration;
+			ShortCallRow1["ConnLength"] = FirstCallConnDuration;
 			ShortCallRow1["We"] = LongCallRow.Field<string>("We");
 			ShortCallRow1["They"] = LongCallRow.Field<string>("They");
 			ShortCallRow1["Trunk"] = LongCallRow.Field<int>("Trunk");
@@ -449,8 +449,8 @@ namespace SolriTia.Classes
 				ShortCallRow2["IsCO"] = LongCallRow.Field<bool>("IsCO");
 			if (LongCallRow.Table.Columns.IndexOf("GroupID") != -1 && !LongCallRow.IsNull("GroupID"))
 				ShortCallRow2["GroupID"] = LongCallRow.Field<string>("GroupID");
-			ShortCallRow2["CallLength"] = FirstCallConnDuration;
-			ShortCallRow2["ConnLength"] = LastCallAbsDuration;
+			ShortCallRow2["CallLength"] = RestAbsDuration;
+			ShortCallRow2["ConnLength"] = RestConnDuration;
 			ShortCallRow2["We"] = LongCallRow.Field<string>("We");
 			ShortCallRow2["They"] = LongCallRow.Field<string>("They");
 			ShortCallRow2["Trunk"] = LongCallRow.Field<int>("Trunk");
