@@ -33,9 +33,9 @@ namespace SolriTia.Classes
             if (File.Exists(PathToAppData + @"\SolriTia\Lines.xml") && new System.IO.FileInfo(PathToAppData + @"\SolriTia\Lines.xml").Length > 0)
             {
                 // таблица внутренних линий
-                System.Data.DataTable COLinesTable = DaldarenDS.Tables["ExtLinesList"];
+                System.Data.DataTable ExtLinesTable = DaldarenDS.Tables["ExtLinesList"];
                 // таблица линий КО
-                System.Data.DataTable CompanyLinesTable = DaldarenDS.Tables["COLinesList"];
+                System.Data.DataTable COLinesTable = DaldarenDS.Tables["COLinesList"];
                 // таблица групп
                 System.Data.DataTable GroupsTable = DaldarenDS.Tables["GroupsList"];
 
@@ -85,7 +85,7 @@ namespace SolriTia.Classes
                                         // name, not null.
                                         string tmpLineNewName = reader.ReadString();
                                         // пишем в таблицу линий КО
-                                        System.Data.DataRow findedLine = CompanyLinesTable.Rows.Find(tmpLineName);
+                                        System.Data.DataRow findedLine = COLinesTable.Rows.Find(tmpLineName);
                                         if (findedLine != null)
                                         {
                                             findedLine.SetField("Name", tmpLineNewName);
@@ -95,12 +95,12 @@ namespace SolriTia.Classes
 
                                 case "EXT":
                                     // EXT goes into the "ExtLinesList" table, which is held in the
-                                    // variable named COLinesTable. EXT names are applied on every
+                                    // variable ExtLinesTable. EXT names are applied on every
                                     // PBX type, with no CO check.
                                     string tmpLineName1 = reader.GetAttribute("linename");
                                     string tmpLineNewName1 = reader.ReadString();
                                     // пишем в таблицу линий
-                                    System.Data.DataRow findedLine1 = COLinesTable.Rows.Find(tmpLineName1);
+                                    System.Data.DataRow findedLine1 = ExtLinesTable.Rows.Find(tmpLineName1);
                                     if (findedLine1 != null)
                                     {
                                         findedLine1.SetField("Name", tmpLineNewName1);
@@ -165,9 +165,9 @@ namespace SolriTia.Classes
             // arranges.
             XmlTextWriter linesFile = new XmlTextWriter(PathToAppData + @"\SolriTia\Lines.xml", Encoding.UTF8);
             // таблица внутренних линий
-            System.Data.DataTable COLinesTable = DaldarenDS.Tables["ExtLinesList"];
+            System.Data.DataTable ExtLinesTable = DaldarenDS.Tables["ExtLinesList"];
             // таблица линий КО
-            System.Data.DataTable CompanyLinesTable = DaldarenDS.Tables["COLinesList"];
+            System.Data.DataTable COLinesTable = DaldarenDS.Tables["COLinesList"];
             // таблица групп
             System.Data.DataTable GroupsTable = DaldarenDS.Tables["GroupsList"];
 
@@ -185,7 +185,7 @@ namespace SolriTia.Classes
             linesFile.WriteAttributeString("PBXType", PBXWork.CurrPBXType.ToString());
             // Extension names are always saved, whatever the PBX type. This matches the loader,
             // which applies EXT entries without a CO check.
-            foreach (System.Data.DataRow extLineRow in COLinesTable.Rows)
+            foreach (System.Data.DataRow extLineRow in ExtLinesTable.Rows)
             {
                 // открыли тег внутренней линии
                 linesFile.WriteStartElement("EXT");
@@ -201,7 +201,7 @@ namespace SolriTia.Classes
             // with the CurrPBXHasCO check on load.
             if (PBXWork.CurrPBXHasCO)
             {
-                foreach (System.Data.DataRow coLineRow in CompanyLinesTable.Rows)
+                foreach (System.Data.DataRow coLineRow in COLinesTable.Rows)
                 {
                     // открыли тег КО линия
                     linesFile.WriteStartElement("CO");
