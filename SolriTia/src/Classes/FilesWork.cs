@@ -332,18 +332,16 @@ namespace SolriTia.Classes
         /// </summary>
         public static bool ReadSettings()
         {
-            // This local variable hides the class field PathToApp. Inside this method it holds the
-            // full path to the settings file, not the program folder.
-            string PathToApp = Path.Combine(PathToAppData, @"SolriTia\Settings.xml");
+            string PathToSettings = Path.Combine(PathToAppData, @"SolriTia\Settings.xml");
 
             // A zero-length file counts as missing, so it is logged as a warning rather than as
             // corruption.
-            if (File.Exists(PathToApp) && (new System.IO.FileInfo(PathToApp).Length > 0))
+            if (File.Exists(PathToSettings) && (new System.IO.FileInfo(PathToSettings).Length > 0))
             {
                 try
                 {
                     // открываем файл
-                    StreamReader sr = new StreamReader(PathToApp);
+                    StreamReader sr = new StreamReader(PathToSettings);
                     XmlTextReader settingsFile = new XmlTextReader(sr);
                     // With no resolver, DTDs and external entities named in the file are not
                     // fetched.
@@ -446,7 +444,7 @@ namespace SolriTia.Classes
             // иначе если файл не существует то делаем запись в лог
             else
             {
-                Logger.WriteLog("Can't read settings from " + PathToApp, EventLogEntryType.Warning);
+                Logger.WriteLog("Can't read settings from " + PathToSettings, EventLogEntryType.Warning);
                 return false;
             }
 		}
@@ -660,12 +658,12 @@ namespace SolriTia.Classes
             ReportFiltersCollection FiltersList = new ReportFiltersCollection();
             try
             {
-                string PathToApp = Path.Combine(PathToAppData, @"SolriTia\ReportFilters.xml");
+                string PathToFilters = Path.Combine(PathToAppData, @"SolriTia\ReportFilters.xml");
 
-                if (File.Exists(PathToApp) && (new System.IO.FileInfo(PathToApp).Length > 0))
+                if (File.Exists(PathToFilters) && (new System.IO.FileInfo(PathToFilters).Length > 0))
                 {
                     // открываем файл
-                    StreamReader sr = new StreamReader(PathToApp);
+                    StreamReader sr = new StreamReader(PathToFilters);
                     XmlTextReader settingsFile = new XmlTextReader(sr);
                     settingsFile.XmlResolver = null;
 
