@@ -48,9 +48,9 @@ namespace SolriTia.Classes
 			// Every flag starts true, so a filter whose switch matches no case lets the row
 			// through.
 			bool ContactFlag = true;
-			bool bTrunk = true, bExtension = true, bGroup = true, bIsAnswered = true,
-					bIsIncoming = true, bLocalCalls = true, bTimeLimitsFlag = true;
-			bool bIsHoliday = true, bIsDayflag = true, bIsValidCallType = true;
+			bool bTrunk = true, bExtension = true, bGroup = true, bAnswering = true,
+					bDirection = true, bLocation = true, bTimeLimitsFlag = true;
+			bool bHolidays = true, bWorkday = true, bIsValidCallType = true;
 			string ExtName = PBXWork.GetLongExtName(CallAsRow);
 			string COName = PBXWork.GetLongCOName(CallAsRow);
 			string GroupName = PBXWork.GetLongGRPName(CallAsRow);
@@ -237,16 +237,16 @@ namespace SolriTia.Classes
 			switch (ReportsFiltersList.GetCurrentFilter().CallAnswering)
 			{
 				case CallType.All:
-					bIsAnswered = true;
+					bAnswering = true;
 					break;
 				case CallType.Answered:
-					bIsAnswered = CallAsRow.Field<int>("Conn_len") > 0;
+					bAnswering = CallAsRow.Field<int>("Conn_len") > 0;
 					break;
 				case CallType.UnAnswered:
-					bIsAnswered = CallAsRow.Field<int>("Conn_len") == 0;
+					bAnswering = CallAsRow.Field<int>("Conn_len") == 0;
 					break;
 			}
-			if (!bIsAnswered)
+			if (!bAnswering)
 				return false;
 			// Both branches apply the same direction test on Is_incoming, whatever the value of
 			// Is_CO.
@@ -255,13 +255,13 @@ namespace SolriTia.Classes
 				switch (ReportsFiltersList.GetCurrentFilter().CallDirection)
 				{
 					case CallType.All:
-						bIsIncoming = true;
+						bDirection = true;
 						break;
 					case CallType.Incoming:
-						bIsIncoming = (CallAsRow.Field<short>("Is_incoming") == 1);
+						bDirection = (CallAsRow.Field<short>("Is_incoming") == 1);
 						break;
 					case CallType.Outgoing:
-						bIsIncoming = (CallAsRow.Field<short>("Is_incoming") == 0);
+						bDirection = (CallAsRow.Field<short>("Is_incoming") == 0);
 						break;
 				}
 			}
@@ -270,31 +270,31 @@ namespace SolriTia.Classes
 				switch (ReportsFiltersList.GetCurrentFilter().CallDirection)
 				{
 					case CallType.All:
-						bIsIncoming = true;
+						bDirection = true;
 						break;
 					case CallType.Incoming:
-						bIsIncoming = (CallAsRow.Field<short>("Is_incoming") == 1);
+						bDirection = (CallAsRow.Field<short>("Is_incoming") == 1);
 						break;
 					case CallType.Outgoing:
-						bIsIncoming = (CallAsRow.Field<short>("Is_incoming") == 0);
+						bDirection = (CallAsRow.Field<short>("Is_incoming") == 0);
 						break;
 				}
 			}
-			if (!bIsIncoming)
+			if (!bDirection)
 				return false;
 			switch (ReportsFiltersList.GetCurrentFilter().CallLocation)
 			{
 				case CallType.All:
-					bLocalCalls = true;
+					bLocation = true;
 					break;
 				case CallType.Internal:
-					bLocalCalls = (CallAsRow.Field<short>("Is_internal") == 1);
+					bLocation = (CallAsRow.Field<short>("Is_internal") == 1);
 					break;
 				case CallType.External:
-					bLocalCalls = (CallAsRow.Field<short>("Is_internal") == 0);
+					bLocation = (CallAsRow.Field<short>("Is_internal") == 0);
 					break;
 			}
-			if (!bLocalCalls)
+			if (!bLocation)
 				return false;
 			// Times are compared in seconds since midnight and both ends are inclusive. For
 			// example, a BeginTime of 32400 (09:00) admits a call starting at exactly 09:00:00.
@@ -304,7 +304,7 @@ namespace SolriTia.Classes
 				// LunchEndTime..EndTime. A call inside the lunch gap is rejected.
 				if (ReportsFiltersList.GetCurrentFilter().Workday.WorkWithLunch)
 				{
-					bIsDayflag = ((ReportsFiltersList.GetCurrentFilter().Workday.BeginTime <=
+					bWorkday = ((ReportsFiltersList.GetCurrentFilter().Workday.BeginTime <=
 							CallAsRow.Field<DateTime>("Call_begin").TimeOfDay.TotalSeconds) &&
 							(ReportsFiltersList.GetCurrentFilter().Workday.LunchBeginTime >=
 							CallAsRow.Field<DateTime>("Call_begin").TimeOfDay.TotalSeconds)) ||
@@ -315,25 +315,25 @@ namespace SolriTia.Classes
 				}
 				else
 				{
-					bIsDayflag = ((ReportsFiltersList.GetCurrentFilter().Workday.BeginTime <=
+					bWorkday = ((ReportsFiltersList.GetCurrentFilter().Workday.BeginTime <=
 							CallAsRow.Field<DateTime>("Call_begin").TimeOfDay.TotalSeconds) &&
 							(ReportsFiltersList.GetCurrentFilter().Workday.EndTime >=
 							CallAsRow.Field<DateTime>("Call_begin").TimeOfDay.TotalSeconds));
 				}
 			}
-			if (!bIsDayflag)
+			if (!bWorkday)
 				return false;
 			// A call is rejected when its weekday is listed in WeekHolidays. A null list rejects
 			// nothing.
 			if (ReportsFiltersList.GetCurrentFilter().Holidays.UseHolidays)
 			{
 				if (ReportsFiltersList.GetCurrentFilter().Holidays.WeekHolidays != null)
-					bIsHoliday =
+					bHolidays =
 							!ReportsFiltersList.GetCurrentFilter().Holidays.WeekHolidays.Contains(CallAsRow.Field<DateTime>("Call_begin").DayOfWeek);
 				else
-					bIsHoliday = true;
+					bHolidays = true;
 			}
-			if (!bIsHoliday)
+			if (!bHolidays)
 				return false;
 			// The contact test runs last, and with NoFilter it accepts every row that got this
 			// far.
