@@ -59,12 +59,12 @@ namespace SolriTia.Classes
                 .OrderBy(trunk => trunk.Field<string>("LineName"))
                 .Select(trunk => trunk.Field<string>("LineName")).ToList();
             // Counts and per-day figures below read this copy without long calls, but the hourly
-            // durations, averages and maxima read the full CallsOnCOTable through ansCallCO. Keep
+            // durations, averages and maxima read the full CallsOnCOTable through allCallsCO. Keep
             // that split in mind when changing either source.
             var CallsOnCOTableCopy = GetTableWithoutLongCalls(CallsOnCOTable);
-            // With no lines g is 0, but the loop then never runs, so the progress division below
+            // With no lines trunksCount is 0, but the loop then never runs, so the progress division below
             // is never reached.
-            var g = sortedTrunkAllowedList.Count();
+            var trunksCount = sortedTrunkAllowedList.Count();
             decimal counter = 0;
             foreach (var TrunkName in sortedTrunkAllowedList)
             {
@@ -72,10 +72,10 @@ namespace SolriTia.Classes
                 // advances the bar by the same step as an empty one.
                 if (worker != null)
                 {
-                    // Counter is decimal so 100 * counter / g is not truncated before the cast.
+                    // Counter is decimal so 100 * counter / trunksCount is not truncated before the cast.
                     // Counter is incremented after reporting, so with 4 lines the steps are 0, 25,
                     // 50 and 75, and the final 100 comes after the loop.
-                    worker.ReportProgress((int)(100 * counter / g),
+                    worker.ReportProgress((int)(100 * counter / trunksCount),
                         XMLResourceManager.GetStr("StatusCalculateCOStat"));
                     counter++;
                     Application.DoEvents();
@@ -99,7 +99,7 @@ namespace SolriTia.Classes
                     newRow = COCallsByHour.NewRow();
                     // The hour label runs from Hour to Hour + 1, so the last hour of the day reads
                     // "23 - 24".
-                    var curHour = Hour + " - " + (Hour + 1);
+                    var hourInString = Hour + " - " + (Hour + 1);
 
                     // Virtual calls are left out of every count. The duration sums, averages and
                     // maxima further down take no account of IsVirtual, so they include them.
@@ -117,19 +117,19 @@ namespace SolriTia.Classes
                     // This is deferred LINQ over the full table. Each Count, Sum, Average, Min and
                     // Max below re-scans every call in CallsOnCOTable for this line and hour. It
                     // is not limited to the rows in ghour.
-                    var ansCallCO = CallsOnCOTable.AsEnumerable()
+                    var allCallsCO = CallsOnCOTable.AsEnumerable()
                         .Where(call => call.Field<string>("LineName") == TrunkName)
                         .Where(call => call.Field<DateTime>("CallBegin").Hour == Hour);
 
-                    var allIncomingAnsweredCalls = ansCallCO.Where(call => call.Field<bool>("IsIncoming")).Where(call => call.Field<bool>("IsAnswered"));
-                    var allIncomingUnansweredCalls = ansCallCO.Where(call => call.Field<bool>("IsIncoming")).Where(call => !call.Field<bool>("IsAnswered"));
+                    var allIncomingAnsweredCalls = allCallsCO.Where(call => call.Field<bool>("IsIncoming")).Where(call => call.Field<bool>("IsAnswered"));
+                    var allIncomingUnansweredCalls = allCallsCO.Where(call => call.Field<bool>("IsIncoming")).Where(call => !call.Field<bool>("IsAnswered"));
 
-                    var allOutgoingAnsweredCalls = ansCallCO.Where(call => !call.Field<bool>("IsIncoming")).Where(call => call.Field<bool>("IsAnswered"));
-                    var allOutgoingUnansweredCalls = ansCallCO.Where(call => !call.Field<bool>("IsIncoming")).Where(call => !call.Field<bool>("IsAnswered"));
+                    var allOutgoingAnsweredCalls = allCallsCO.Where(call => !call.Field<bool>("IsIncoming")).Where(call => call.Field<bool>("IsAnswered"));
+                    var allOutgoingUnansweredCalls = allCallsCO.Where(call => !call.Field<bool>("IsIncoming")).Where(call => !call.Field<bool>("IsAnswered"));
 
-                    var allIncomingCalls = ansCallCO.Where(call => call.Field<bool>("IsIncoming"));
+                    var allIncomingCalls = allCallsCO.Where(call => call.Field<bool>("IsIncoming"));
 
-                    var allOutgoingCalls = ansCallCO.Where(call => !call.Field<bool>("IsIncoming"));
+                    var allOutgoingCalls = allCallsCO.Where(call => !call.Field<bool>("IsIncoming"));
 
                     int HourSumOfIncomingAnsweredCallLength;
                     int HourSumOfIncomingAnsweredConnectLength;
@@ -303,15 +303,15 @@ namespace SolriTia.Classes
                      int HourMaxOfAllCallLength;
                      double HourAvgOfAllConnectLength;
                      int HourMaxOfAllConnectLength;
-                     // ansCallCO spans all calls of this line and hour, both directions and both
+                     // allCallsCO spans all calls of this line and hour, both directions and both
                      // outcomes. For an hour that reached this loop it is normally non-empty, but
                      // it is still guarded for the same reason as the blocks above.
-                     if (ansCallCO.Count()>0)
+                     if (allCallsCO.Count()>0)
                      { 
-                         HourAvgOfAllCallLength = ansCallCO.Average(call => call.Field<int>("CallLength"));
-                         HourMaxOfAllCallLength = ansCallCO.Max(call => call.Field<int>("CallLength"));
-                         HourAvgOfAllConnectLength = ansCallCO.Average(call => call.Field<int>("ConnLength"));
-                         HourMaxOfAllConnectLength = ansCallCO.Max(call => call.Field<int>("ConnLength"));
+                         HourAvgOfAllCallLength = allCallsCO.Average(call => call.Field<int>("CallLength"));
+                         HourMaxOfAllCallLength = allCallsCO.Max(call => call.Field<int>("CallLength"));
+                         HourAvgOfAllConnectLength = allCallsCO.Average(call => call.Field<int>("ConnLength"));
+                         HourMaxOfAllConnectLength = allCallsCO.Max(call => call.Field<int>("ConnLength"));
                      }
                     else
                      {
@@ -381,7 +381,7 @@ namespace SolriTia.Classes
                     // Hour is the numeric 0–23 key from CallBegin.Hour and can be used to sort.
                     // HourInString is display text only.
                     newRow["Hour"] = Hour;
-                    newRow["HourInString"] = curHour;
+                    newRow["HourInString"] = hourInString;
                     newRow["TrunkName"] = TrunkName;
                     newRow["LongTrunkName"] = trunkLongName;
                     newRow["TrunkNumber"] = trunkNumber;
