@@ -256,7 +256,7 @@ namespace SolriTia.Classes
                     var Calls = hs.AsEnumerable();
 
 
-                    var x = GroupCallsByHour.NewRow();
+                    var newRow = GroupCallsByHour.NewRow();
 
 
                     // The label runs from the hour to the next one, so hour 23 reads "23 - 24".
@@ -392,37 +392,37 @@ namespace SolriTia.Classes
 
 
                     // The total call length is the sum of the answered and missed totals.
-                    var sumAllCallLen1 = sumUnAnsCallLen + sumAnsCallLen;
+                    var sumAllCallLen = sumUnAnsCallLen + sumAnsCallLen;
                     // Only answered calls can have connect time, so the answered connect sum is
                     // used as the total.
                     var sumAllConnectLen = sumAnsConnectLen;
 
 
-                    x["SumOfAnsweredCallLength"] = sumAnsCallLen;
-                    x["SumOfAnsweredConnectLength"] = sumAnsConnectLen;
-                    x["SumOfUnansweredCallLength"] = sumUnAnsCallLen;
-                    x["SumOfAllCallLength"] = sumAllCallLen1;
-                    x["SumOfAllConnectLength"] = sumAllConnectLen;
+                    newRow["SumOfAnsweredCallLength"] = sumAnsCallLen;
+                    newRow["SumOfAnsweredConnectLength"] = sumAnsConnectLen;
+                    newRow["SumOfUnansweredCallLength"] = sumUnAnsCallLen;
+                    newRow["SumOfAllCallLength"] = sumAllCallLen;
+                    newRow["SumOfAllConnectLength"] = sumAllConnectLen;
 
-                    x["AvgOfAnsweredCallLength"] = avgAnsCallLen;
-                    x["AvgOfUnansweredCallLength"] = avgUnAnsCallLen;
-                    x["AvgOfAnsweredConnectLength"] = avgAnsConnectLen;
-                    x["AvgOfAllCallLength"] = avgAllCallLen;
-                    x["AvgOfAllConnectLength"] = avgAllConnectLen;
+                    newRow["AvgOfAnsweredCallLength"] = avgAnsCallLen;
+                    newRow["AvgOfUnansweredCallLength"] = avgUnAnsCallLen;
+                    newRow["AvgOfAnsweredConnectLength"] = avgAnsConnectLen;
+                    newRow["AvgOfAllCallLength"] = avgAllCallLen;
+                    newRow["AvgOfAllConnectLength"] = avgAllConnectLen;
 
-                    x["MaxOfAnsweredCallLength"] = maxAnsCallLen;
-                    x["MaxOfUnansweredCallLength"] = maxUnAnsCallLen;
-                    x["MaxOfAnsweredConnectLength"] = maxAnsConnectLen;
-                    x["MaxOfAllCallLength"] = maxAllCallLen;
-                    x["MaxOfAllConnectLength"] = maxAllConnectLen;
+                    newRow["MaxOfAnsweredCallLength"] = maxAnsCallLen;
+                    newRow["MaxOfUnansweredCallLength"] = maxUnAnsCallLen;
+                    newRow["MaxOfAnsweredConnectLength"] = maxAnsConnectLen;
+                    newRow["MaxOfAllCallLength"] = maxAllCallLen;
+                    newRow["MaxOfAllConnectLength"] = maxAllConnectLen;
 
-                    x["MinWaitAnswerTimeAnswered"] = minAnsWaitLen;
-                    x["AvgWaitAnswerTimeAnswered"] = avgAnsWaitLen;
-                    x["MaxWaitAnswerTimeAnswered"] = maxAnsWaitLen;
+                    newRow["MinWaitAnswerTimeAnswered"] = minAnsWaitLen;
+                    newRow["AvgWaitAnswerTimeAnswered"] = avgAnsWaitLen;
+                    newRow["MaxWaitAnswerTimeAnswered"] = maxAnsWaitLen;
 
-                    x["MinWaitAnswerTimeUnanswered"] = minUnAnsWaitLen;
-                    x["AvgWaitAnswerTimeUnanswered"] = avgUnAnsWaitLen;
-                    x["MaxWaitAnswerTimeUnanswered"] = maxUnAnsWaitLen;
+                    newRow["MinWaitAnswerTimeUnanswered"] = minUnAnsWaitLen;
+                    newRow["AvgWaitAnswerTimeUnanswered"] = avgUnAnsWaitLen;
+                    newRow["MaxWaitAnswerTimeUnanswered"] = maxUnAnsWaitLen;
 
 
                     // This splits the hour's calls (long calls already excluded) by calendar date.
@@ -472,56 +472,56 @@ namespace SolriTia.Classes
                     }
 
 
-                    x["Hour"] = hour;
-                    x["HourInString"] = hourstr;
-                    x["GroupName"] = GroupID;
-                    x["LongGroupName"] = GroupName;
-                    x["NumOfAnswered"] = numofans;
-                    x["NumOfUnanswered"] = numofunans;
-                    x["NumOfAllCalls"] = numofall;
+                    newRow["Hour"] = hour;
+                    newRow["HourInString"] = hourstr;
+                    newRow["GroupName"] = GroupID;
+                    newRow["LongGroupName"] = GroupName;
+                    newRow["NumOfAnswered"] = numofans;
+                    newRow["NumOfUnanswered"] = numofunans;
+                    newRow["NumOfAllCalls"] = numofall;
                     // Gives the mean and peak number of calls per day in this hour. For example, 3
                     // days with 4, 6 and 8 answered calls give an average of 6 and a maximum of 8.
-                    x["NumOfAnsweredCallsPerHourAvg"] = dt.AsEnumerable().Average(call => call.Field<int>("NumOfAnsweredCalls"));
-                    x["NumOfUnansweredCallsPerHourAvg"] = dt.AsEnumerable().Average(call => call.Field<int>("NumOfUnansweredCalls"));
-                    x["NumOfAllCallsPerHourAvg"] = dt.AsEnumerable().Average(call => call.Field<int>("NumOfAllCalls"));
-                    x["NumOfAnsweredCallsPerHourMax"] = dt.AsEnumerable().Max(call => call.Field<int>("NumOfAnsweredCalls"));
-                    x["NumOfUnansweredCallsPerHourMax"] = dt.AsEnumerable().Max(call => call.Field<int>("NumOfUnansweredCalls"));
-                    x["NumOfAllCallsPerHourMax"] = dt.AsEnumerable().Max(call => call.Field<int>("NumOfAllCalls"));
+                    newRow["NumOfAnsweredCallsPerHourAvg"] = dt.AsEnumerable().Average(call => call.Field<int>("NumOfAnsweredCalls"));
+                    newRow["NumOfUnansweredCallsPerHourAvg"] = dt.AsEnumerable().Average(call => call.Field<int>("NumOfUnansweredCalls"));
+                    newRow["NumOfAllCallsPerHourAvg"] = dt.AsEnumerable().Average(call => call.Field<int>("NumOfAllCalls"));
+                    newRow["NumOfAnsweredCallsPerHourMax"] = dt.AsEnumerable().Max(call => call.Field<int>("NumOfAnsweredCalls"));
+                    newRow["NumOfUnansweredCallsPerHourMax"] = dt.AsEnumerable().Max(call => call.Field<int>("NumOfUnansweredCalls"));
+                    newRow["NumOfAllCallsPerHourMax"] = dt.AsEnumerable().Max(call => call.Field<int>("NumOfAllCalls"));
 
 
                     
                     // The sums are written again here with the same values as above, so the two
                     // places must stay in agreement.
-                    x["SumOfAnsweredCallLength"] = sumAnsCallLen;
+                    newRow["SumOfAnsweredCallLength"] = sumAnsCallLen;
                     // Load is the per-day seconds divided by 36, which is seconds as a share of a
                     // 3600-second hour, times 100. For example, 1800 s of calls in the hour gives
                     // 50, and 3600 s gives 100. Over 100 means more than one line was busy on
                     // average.
-                    x["AvgLoadOfAnsweredCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Average(call => call.Field<int>("SumOfAnsweredCallLength"))) / 36;
-                    x["MaxLoadOfAnsweredCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Max(call => call.Field<int>("SumOfAnsweredCallLength"))) / 36;
+                    newRow["AvgLoadOfAnsweredCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Average(call => call.Field<int>("SumOfAnsweredCallLength"))) / 36;
+                    newRow["MaxLoadOfAnsweredCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Max(call => call.Field<int>("SumOfAnsweredCallLength"))) / 36;
 
-                    x["SumOfAnsweredConnectLength"] = sumAnsConnectLen;
-                    x["AvgLoadOfAnsweredConnectLength"] = Convert.ToDecimal(dt.AsEnumerable().Average(call => call.Field<int>("SumOfAnsweredConnectLength"))) / 36;
-                    x["MaxLoadOfAnsweredConnectLength"] = Convert.ToDecimal(dt.AsEnumerable().Max(call => call.Field<int>("SumOfAnsweredConnectLength"))) / 36;
+                    newRow["SumOfAnsweredConnectLength"] = sumAnsConnectLen;
+                    newRow["AvgLoadOfAnsweredConnectLength"] = Convert.ToDecimal(dt.AsEnumerable().Average(call => call.Field<int>("SumOfAnsweredConnectLength"))) / 36;
+                    newRow["MaxLoadOfAnsweredConnectLength"] = Convert.ToDecimal(dt.AsEnumerable().Max(call => call.Field<int>("SumOfAnsweredConnectLength"))) / 36;
 
-                    x["SumOfUnansweredCallLength"] = sumUnAnsCallLen;
-                    x["AvgLoadOfUnansweredCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Average(call => call.Field<int>("SumOfUnansweredCallLength"))) / 36;
-                    x["MaxLoadOfUnansweredCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Max(call => call.Field<int>("SumOfUnansweredCallLength"))) / 36;
+                    newRow["SumOfUnansweredCallLength"] = sumUnAnsCallLen;
+                    newRow["AvgLoadOfUnansweredCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Average(call => call.Field<int>("SumOfUnansweredCallLength"))) / 36;
+                    newRow["MaxLoadOfUnansweredCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Max(call => call.Field<int>("SumOfUnansweredCallLength"))) / 36;
                     
-                    x["SumOfAllCallLength"] = sumAllCallLen1;
-                    x["SumOfAllConnectLength"] = sumAllConnectLen;
+                    newRow["SumOfAllCallLength"] = sumAllCallLen;
+                    newRow["SumOfAllConnectLength"] = sumAllConnectLen;
 
                     // The all-call load is built from the per-day sums over every call, answered
                     // or not, in the filtered set.
-                    x["AvgLoadOfAllCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Average(call => call.Field<int>("SumOfAllCallLength"))) / 36;
-                    x["AvgLoadOfAllConnectLength"] = Convert.ToDecimal(dt.AsEnumerable().Average(call => call.Field<int>("SumOfAllConnectLength"))) / 36;
-                    x["MaxLoadOfAllCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Max(call => call.Field<int>("SumOfAllCallLength"))) / 36;
-                    x["MaxLoadOfAllConnectLength"] = Convert.ToDecimal(dt.AsEnumerable().Max(call => call.Field<int>("SumOfAllConnectLength"))) / 36;
+                    newRow["AvgLoadOfAllCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Average(call => call.Field<int>("SumOfAllCallLength"))) / 36;
+                    newRow["AvgLoadOfAllConnectLength"] = Convert.ToDecimal(dt.AsEnumerable().Average(call => call.Field<int>("SumOfAllConnectLength"))) / 36;
+                    newRow["MaxLoadOfAllCallLength"] = Convert.ToDecimal(dt.AsEnumerable().Max(call => call.Field<int>("SumOfAllCallLength"))) / 36;
+                    newRow["MaxLoadOfAllConnectLength"] = Convert.ToDecimal(dt.AsEnumerable().Max(call => call.Field<int>("SumOfAllConnectLength"))) / 36;
 
 
                     // The row is added only after every column is set. dt is then emptied so the
                     // next hour starts from no days.
-                    GroupCallsByHour.Rows.Add(x);
+                    GroupCallsByHour.Rows.Add(newRow);
                     dt.Clear();
 
                 }
