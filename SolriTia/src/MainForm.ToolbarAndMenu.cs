@@ -673,20 +673,20 @@ namespace SolriTia
 	    /// </summary>
 	    public static bool CheckRanCom()
 	    {
-	        bool os;
+	        bool found;
 	        Logger.WriteLog("Try to find RanCOM", EventLogEntryType.Information);
 	        try
 	        {
 	            RanCom rc = new RanComClass();
-	            os = true;
+	            found = true;
 	            Logger.WriteLog("RanCom found", EventLogEntryType.Information);
 	        }
 	        catch (Exception e)
 	        {
-	            os = false;
+	            found = false;
 	            Logger.WriteLog(string.Format("Cant find RanCom Error: {0}", e.Message), EventLogEntryType.Error);
 	        }
-	        return os;
+	        return found;
 	    }
 
 		public void ShowRegMessage(  )

@@ -36,19 +36,19 @@ namespace SolriTia.Classes
                     FbCommand cmd = new FbCommand("SELECT db_ver FROM misc", connection);
                     FbDataReader DaldarenCallLog_reader = cmd.ExecuteReader();
 
-                    object loverversion = null;
+                    object dbVersion = null;
 
                     // The reader keeps only the value from the last row.
                     while (DaldarenCallLog_reader.Read())
                     {
-                        loverversion = DaldarenCallLog_reader.GetValue(0);
+                        dbVersion = DaldarenCallLog_reader.GetValue(0);
                     }
 
                     // A NULL db_ver leaves the version at 0 and the method returns false, so
                     // callers can tell an unreadable version apart from one that was read.
-                    if (!DBNull.Value.Equals(loverversion))
+                    if (!DBNull.Value.Equals(dbVersion))
                     {
-                        DaldarenServerParams.DBVersion = Convert.ToInt32(loverversion);
+                        DaldarenServerParams.DBVersion = Convert.ToInt32(dbVersion);
                         Logger.WriteLog("CallLog DB Version is " + DaldarenServerParams.DBVersion, System.Diagnostics.EventLogEntryType.Warning);
                         return true;
                     }                    
@@ -80,16 +80,16 @@ namespace SolriTia.Classes
                     FbCommand cmd = new FbCommand("SELECT db_ver FROM misc", connection);
                     FbDataReader DaldarenCallLog_reader = cmd.ExecuteReader();
 
-                    object loverversion = null;
+                    object dbVersion = null;
 
                     while (DaldarenCallLog_reader.Read())
                     {
-                        loverversion = DaldarenCallLog_reader.GetValue(0);
+                        dbVersion = DaldarenCallLog_reader.GetValue(0);
                     }
 
-                    if (!DBNull.Value.Equals(loverversion))
+                    if (!DBNull.Value.Equals(dbVersion))
                     {
-                        DaldarenServerParams.DBVersion = Convert.ToInt32(loverversion);
+                        DaldarenServerParams.DBVersion = Convert.ToInt32(dbVersion);
                         Logger.WriteLog("CallLog DB Version is " + DaldarenServerParams.DBVersion, System.Diagnostics.EventLogEntryType.Warning);
                         return true;
                     }
