@@ -345,29 +345,29 @@ namespace SolriTia
                 // NotLoaded is resolved from DefaultShowMode and then flipped like a loaded mode.
                 // A TableMode default jumps to the ChartMode case and ends as TableMode; any other
                 // default ends as ChartMode.
-                case SolriTiahowMode.NotLoaded:
+                case SolriTiaShowMode.NotLoaded:
                     {
-                        if( DaldarenServerParams.DefaultShowMode == SolriTiahowMode.TableMode )
+                        if( DaldarenServerParams.DefaultShowMode == SolriTiaShowMode.TableMode )
                         {
-                            goto case SolriTiahowMode.ChartMode;
+                            goto case SolriTiaShowMode.ChartMode;
                         }
                         
-                        goto case SolriTiahowMode.TableMode;
+                        goto case SolriTiaShowMode.TableMode;
                     }
-                case SolriTiahowMode.TableMode:
+                case SolriTiaShowMode.TableMode:
                     {
                         // The button for the mode now shown is checked and disabled, so only the
                         // other mode can be chosen.
-                        CurrReportParams.ShowMode = SolriTiahowMode.ChartMode;
+                        CurrReportParams.ShowMode = SolriTiaShowMode.ChartMode;
                         tableToolStripButton.Checked = false;
                         tableToolStripButton.Enabled = true;
                         chartToolStripButton.Checked = true;
                         chartToolStripButton.Enabled = false;
                         break;
                     }
-                case SolriTiahowMode.ChartMode:
+                case SolriTiaShowMode.ChartMode:
                     {
-                        CurrReportParams.ShowMode = SolriTiahowMode.TableMode;
+                        CurrReportParams.ShowMode = SolriTiaShowMode.TableMode;
                         tableToolStripButton.Checked = true;
                         tableToolStripButton.Enabled = false;
                         chartToolStripButton.Checked = false;
@@ -784,7 +784,7 @@ namespace SolriTia
                 CurrReportParams.ReportDescription = this.reportsDescription[this.tvReports.SelectedNode.Tag].ToString();
 				// A report that has never been shown takes the configured default mode, so the
 				// switch below always gets TableMode or ChartMode.
-				if( CurrReportParams.ShowMode == SolriTiahowMode.NotLoaded )
+				if( CurrReportParams.ShowMode == SolriTiaShowMode.NotLoaded )
 				{
 					CurrReportParams.ShowMode = DaldarenServerParams.DefaultShowMode;
 				}
@@ -794,7 +794,7 @@ namespace SolriTia
 				// render overwrites it.
 				switch ( CurrReportParams.ShowMode )
 				{
-					case (SolriTiahowMode.TableMode):
+					case (SolriTiaShowMode.TableMode):
 						RenderTableReport( );
 						CallsAnalyser.repMainReport = CallsAnalyser.repResultReport;
 						ShowMainReport( );
@@ -802,7 +802,7 @@ namespace SolriTia
 						CallsAnalyser.repPreviewReport = CallsAnalyser.repResultReport;
 						ShowPreviewReport( );
 						break;
-					case (SolriTiahowMode.ChartMode):
+					case (SolriTiaShowMode.ChartMode):
 						RenderChartReport( );
 						CallsAnalyser.repMainReport = CallsAnalyser.repResultReport;
 						ShowMainReport( );

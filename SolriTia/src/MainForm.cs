@@ -351,7 +351,7 @@ namespace SolriTia
                                     MessageBoxIcon.Exclamation);
                 }
             }
-            if (DaldarenServerParams.StartupMode.Mode == SolriTiahowOnStartup.LastReport)
+            if (DaldarenServerParams.StartupMode.Mode == SolriTiaShowOnStartup.LastReport)
             {
                 string lastNode = DaldarenServerParams.StartupMode.LastReportNodeTag;
                 // An empty node stands in until a match is found, so the Tag check below fails
@@ -633,8 +633,8 @@ namespace SolriTia
         {
             // Viewer and export buttons depend only on whether a report is loaded. Every state
             // other than NotLoaded enables all of them.
-            SolriTiahowMode reportState = CurrReportParams.ShowMode;
-            if (reportState == SolriTiahowMode.NotLoaded)
+            SolriTiaShowMode reportState = CurrReportParams.ShowMode;
+            if (reportState == SolriTiaShowMode.NotLoaded)
             {
                 printToolStripButton.Enabled = false;
                 saveToolStripButton.Enabled = false;

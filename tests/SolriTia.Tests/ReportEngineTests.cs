@@ -193,14 +193,14 @@ namespace SolriTia.Tests
                 TestEnvironment.Field<ToolStripButton>(form, "chartToolStripButton").PerformClick();
                 Assert.Same(chart, main.Report);
                 Assert.Same(table, preview.Report);
-                Assert.Equal(SolriTiahowMode.ChartMode, CurrReportParams.ShowMode);
+                Assert.Equal(SolriTiaShowMode.ChartMode, CurrReportParams.ShowMode);
                 TestEnvironment.Field<ToolStripButton>(form, "tableToolStripButton").PerformClick();
                 Assert.Same(table, main.Report);
                 TestEnvironment.Handle(form, "stivReportPreview_DoubleClickComponent");
                 Assert.Same(chart, main.Report);
                 TestEnvironment.Handle(form, "stivReportPreview_DoubleClickComponent");
                 Assert.Same(table, main.Report);
-                Assert.Equal(SolriTiahowMode.TableMode, CurrReportParams.ShowMode);
+                Assert.Equal(SolriTiaShowMode.TableMode, CurrReportParams.ShowMode);
             });
         }
 

@@ -12,7 +12,7 @@ namespace SolriTia.Classes
         public static DateTime DateTo;
         public static string ReportDescription;
         public static string ReportName;
-        public static SolriTiahowMode ShowMode;
+        public static SolriTiaShowMode ShowMode;
 
         public static void SetDefaultParams()
         {
@@ -20,7 +20,7 @@ namespace SolriTia.Classes
             // DateTo is the next midnight, so the default range covers exactly today, from 00:00
             // to the following 00:00.
             DateTo = DateTime.Today.AddDays(1);
-            ShowMode = SolriTiahowMode.NotLoaded;
+            ShowMode = SolriTiaShowMode.NotLoaded;
         }
     }
 }

@@ -48,7 +48,7 @@ namespace SolriTia.Classes
         /// <summary>
         /// Реж. дефолт. при наборе запроса
         /// </summary>
-        public SolriTiahowMode DefaultShowMode;
+        public SolriTiaShowMode DefaultShowMode;
 
         /// <summary>
         /// Код МГО
@@ -120,12 +120,12 @@ namespace SolriTia.Classes
     /// NotLoaded is the first member and so the value of a default-initialised field; code reading
     /// DefaultShowMode or ShowMode sees it until a mode is set explicitly.
     /// </summary>
-    public enum SolriTiahowMode { NotLoaded, TableMode, ChartMode };
+    public enum SolriTiaShowMode { NotLoaded, TableMode, ChartMode };
 
     /// <summary>
     /// Enum that stores values about what and how to do on program startup
     /// </summary>
-    public enum SolriTiahowOnStartup { BlankReport, LastReport };
+    public enum SolriTiaShowOnStartup { BlankReport, LastReport };
 
     /// <summary>
     /// Structure, that stores startup parameters.
@@ -135,7 +135,7 @@ namespace SolriTia.Classes
         /// <summary>
         /// Mode - what to do when load
         /// </summary>
-        public SolriTiahowOnStartup Mode;
+        public SolriTiaShowOnStartup Mode;
 
         /// <summary>
         /// Tag of node last queried node.
@@ -197,7 +197,7 @@ namespace SolriTia.Classes
         /// <summary>
         /// Показывать только таблицу, только графику или все вместе
         /// </summary>
-        public SolriTiahowMode ShowMode;
+        public SolriTiaShowMode ShowMode;
 
 
     }

@@ -24,7 +24,7 @@ namespace SolriTia.Classes
         public static DateTime DaldarenCallLogLastCall;
         public static int NumOfContacts;
         public static int NumOfEXTDigits;
-        public static SolriTiahowMode DefaultShowMode;
+        public static SolriTiaShowMode DefaultShowMode;
         public static string IntercityCode;
         public static string InternationalCode;
         public static string LanguageFile;

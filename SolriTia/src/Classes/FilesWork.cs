@@ -401,12 +401,12 @@ namespace SolriTia.Classes
                                     // Enum.Parse throws on a missing or unknown name. The whole
                                     // read then fails, even though the earlier sections have
                                     // already been assigned.
-                                    DaldarenServerParams.StartupMode.Mode = (SolriTiahowOnStartup)Enum.Parse(typeof(SolriTiahowOnStartup), tmpEnumStartupMode, true);
+                                    DaldarenServerParams.StartupMode.Mode = (SolriTiaShowOnStartup)Enum.Parse(typeof(SolriTiaShowOnStartup), tmpEnumStartupMode, true);
                                     DaldarenServerParams.StartupMode.LastReportNodeTag = settingsFile.GetAttribute("LastSelectedNodeTag");
                                     // Convert.ToBoolean(null) returns false, while any text other
                                     // than "True" or "False" throws.
                                     DaldarenServerParams.WriteLog = Convert.ToBoolean(tmpWriteLog);
-                                    DaldarenServerParams.DefaultShowMode = (SolriTiahowMode)Enum.Parse(typeof(SolriTiahowMode), tmpEnumDefaultShowMode, true);
+                                    DaldarenServerParams.DefaultShowMode = (SolriTiaShowMode)Enum.Parse(typeof(SolriTiaShowMode), tmpEnumDefaultShowMode, true);
                                     DaldarenServerParams.PeriodOfReport.Period = (RepPeriod)Enum.Parse(typeof(RepPeriod), tmpEnumPeriod, true);
                                     // Convert.ToInt64(null) returns 0, and FromBinary(0) is
                                     // DateTime.MinValue. So a missing date attribute quietly gives

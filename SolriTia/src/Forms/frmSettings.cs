@@ -103,7 +103,7 @@ namespace SolriTia.Forms
             this.AddRow(this.gbProgram, "SettingsWriteLog", this.chkWriteLog, 3);
             this.cbLanguageFile.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbDefaultShowMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            // Item 0 is TableMode and item 1 is ChartMode, one below their SolriTiahowMode values.
+            // Item 0 is TableMode and item 1 is ChartMode, one below their SolriTiaShowMode values.
             this.cbDefaultShowMode.Items.AddRange(new object[] {
             XMLResourceManager.GetStr("SettingsTableMode"),
             XMLResourceManager.GetStr("SettingsChartMode")});
@@ -219,8 +219,8 @@ namespace SolriTia.Forms
             }
             this.cbLanguageFile.SelectedIndex = LanguageFileNames.IndexOf(LocalDaldarenParams.LanguageFile);
             // NotLoaded (first run) shows as TableMode.
-            this.cbDefaultShowMode.SelectedIndex = LocalDaldarenParams.DefaultShowMode == SolriTiahowMode.ChartMode ? 1 : 0;
-            this.chkShowLastReport.Checked = LocalDaldarenParams.StartupMode.Mode == SolriTiahowOnStartup.LastReport;
+            this.cbDefaultShowMode.SelectedIndex = LocalDaldarenParams.DefaultShowMode == SolriTiaShowMode.ChartMode ? 1 : 0;
+            this.chkShowLastReport.Checked = LocalDaldarenParams.StartupMode.Mode == SolriTiaShowOnStartup.LastReport;
             this.chkWriteLog.Checked = LocalDaldarenParams.WriteLog;
         }
 
@@ -240,8 +240,8 @@ namespace SolriTia.Forms
             {
                 LocalDaldarenParams.LanguageFile = LanguageFileNames[this.cbLanguageFile.SelectedIndex];
             }
-            LocalDaldarenParams.DefaultShowMode = (SolriTiahowMode)(this.cbDefaultShowMode.SelectedIndex + 1);
-            LocalDaldarenParams.StartupMode.Mode = this.chkShowLastReport.Checked ? SolriTiahowOnStartup.LastReport : SolriTiahowOnStartup.BlankReport;
+            LocalDaldarenParams.DefaultShowMode = (SolriTiaShowMode)(this.cbDefaultShowMode.SelectedIndex + 1);
+            LocalDaldarenParams.StartupMode.Mode = this.chkShowLastReport.Checked ? SolriTiaShowOnStartup.LastReport : SolriTiaShowOnStartup.BlankReport;
             LocalDaldarenParams.WriteLog = this.chkWriteLog.Checked;
         }
     }
