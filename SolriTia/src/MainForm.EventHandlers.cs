@@ -205,7 +205,7 @@ namespace SolriTia
         }
         private void cbPeriod_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cbPeriod.SelectedIndex != 5)
+            if (cbPeriod.SelectedIndex != (int)RepPeriod.Other)
             {
                 dtpDateFrom.MinDate = DateTimePicker.MinDateTime;
                 dtpDateFrom.MaxDate = DateTimePicker.MaxDateTime;
@@ -222,32 +222,32 @@ namespace SolriTia
 
             switch (cbPeriod.SelectedIndex)
             {
-                case 0:
+                case (int)RepPeriod.Today:
                     CurrReportParams.DateFrom = DateTime.Today;
                     CurrReportParams.DateTo = DateTime.Today.AddDays(1);
                     DaldarenServerParams.PeriodOfReport.Period = RepPeriod.Today;
                     break;
-                case 1:
+                case (int)RepPeriod.Yesterday:
                     CurrReportParams.DateFrom = DateTime.Today.AddDays(-1);
                     CurrReportParams.DateTo = DateTime.Today;
                     DaldarenServerParams.PeriodOfReport.Period = RepPeriod.Yesterday;
                     break;
-                case 2:
+                case (int)RepPeriod.LastWeek:
                     CurrReportParams.DateFrom = DateTime.Today.AddDays(-7);
                     CurrReportParams.DateTo = DateTime.Today.AddDays(1);
                     DaldarenServerParams.PeriodOfReport.Period = RepPeriod.LastWeek;
                     break;
-                case 3:
+                case (int)RepPeriod.LastMonth:
                     CurrReportParams.DateFrom = DateTime.Today.AddMonths(-1);
                     CurrReportParams.DateTo = DateTime.Today.AddDays(1);
                     DaldarenServerParams.PeriodOfReport.Period = RepPeriod.LastMonth;
                     break;
-                case 4:
+                case (int)RepPeriod.All:
                     CurrReportParams.DateFrom = DaldarenServerParams.DaldarenCallLogFirstCall.Date;
                     CurrReportParams.DateTo = DaldarenServerParams.DaldarenCallLogLastCall.Date.AddDays(1);
                     DaldarenServerParams.PeriodOfReport.Period = RepPeriod.All;
                     break;
-                case 5:
+                case (int)RepPeriod.Other:
                     if ((CurrReportParams.DateFrom >= dtpDateFrom.MinDate) &&
                         (CurrReportParams.DateFrom <= dtpDateFrom.MaxDate))
                     {
@@ -277,7 +277,7 @@ namespace SolriTia
             DaldarenServerParams.PeriodOfReport.DateFrom = CurrReportParams.DateFrom;
             DaldarenServerParams.PeriodOfReport.DateTo = CurrReportParams.DateTo;
             FilesWork.SaveCurrentDaldarenSettings();
-            if (cbPeriod.SelectedIndex != 5)
+            if (cbPeriod.SelectedIndex != (int)RepPeriod.Other)
             {
                 dtpDateFrom.Enabled = false;
                 dtpDateTo.Enabled = false;
