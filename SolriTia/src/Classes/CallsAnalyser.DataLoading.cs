@@ -156,7 +156,7 @@ namespace SolriTia.Classes
                                     // rows land in the same CallLog table.
                                     adapter.Fill(DaldarenDS, (int)startRecordNum, offsetStep, "Calllog");
                                     worker.ReportProgress(
-                                        (int)(startRecordNum / (decimal)numOfAllRecords * 100),
+                                        (int)(startRecordNum / numOfAllRecords * 100),
                                         XMLResourceManager.GetStr("StatusCallLogLoadingFromDaldarenDB"));
                                 }
                                 System.Threading.Thread.Sleep(300);
@@ -334,7 +334,7 @@ namespace SolriTia.Classes
                                     // the call log loop above.
                                     adapter.Fill((int)startRecordNum, offsetStep,CallsInGroupTable);
                                     worker.ReportProgress(
-                                        (int)(startRecordNum / (decimal)numOfAllRecords * 100),
+                                        (int)(startRecordNum / numOfAllRecords * 100),
                                         XMLResourceManager.GetStr("StatusFillCallsInGroupTable"));
                                 }
                                 System.Threading.Thread.Sleep(300);

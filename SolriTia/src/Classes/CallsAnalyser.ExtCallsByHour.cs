@@ -152,7 +152,7 @@ namespace SolriTia.Classes
                     // to (n-1)/n·100 during the loop. For example, with 4 lines it reports 0, 25,
                     // 50 and 75, and 100 is sent after the loop. With no lines the loop body never
                     // runs, so the division is not reached.
-                    worker.ReportProgress((int)(((decimal)100 * CurrentCounter) / (decimal)NumberOfIterations), XMLResourceManager.GetStr("StatusCalculateExtensionsStat"));
+                    worker.ReportProgress((int)((100 * CurrentCounter) / NumberOfIterations), XMLResourceManager.GetStr("StatusCalculateExtensionsStat"));
                     CurrentCounter++;
                     // Pumps pending window messages between lines. This is done only when a worker
                     // was supplied.
