@@ -667,11 +667,9 @@ namespace SolriTia
             {
                 // The end date can never be set earlier than the start date.
                 dtpDateTo.MinDate = dtpDateFrom.Value;
-                DateTime tmpDate;
-                tmpDate = dtpDateFrom.Value;
                 // The start moment joins the date from this picker with the time of day from the
                 // time picker. For example, 2 March at 14:30 gives 2 March 14:30.
-                CurrReportParams.DateFrom = tmpDate.Date + dtpTimeFrom.Value.TimeOfDay;
+                CurrReportParams.DateFrom = dtpDateFrom.Value.Date + dtpTimeFrom.Value.TimeOfDay;
                 // The data set is marked to be filled again on the next build because the period
                 // has changed.
                 CallsAnalyser.DaldarenDSNeedsFill = true;
