@@ -33,9 +33,9 @@ namespace SolriTia.Classes
             if (File.Exists(PathToAppData + @"\SolriTia\Lines.xml") && new System.IO.FileInfo(PathToAppData + @"\SolriTia\Lines.xml").Length > 0)
             {
                 // таблица внутренних линий
-                System.Data.DataTable COLinesTable = DaldarenDS.Tables["ExtLinesList"];
+                System.Data.DataTable ExtLinesTable = DaldarenDS.Tables["ExtLinesList"];
                 // таблица линий КО
-                System.Data.DataTable CompanyLinesTable = DaldarenDS.Tables["COLinesList"];
+                System.Data.DataTable COLinesTable = DaldarenDS.Tables["COLinesList"];
                 // таблица групп
                 System.Data.DataTable GroupsTable = DaldarenDS.Tables["GroupsList"];
 
@@ -85,7 +85,7 @@ namespace SolriTia.Classes
                                         // name, not null.
                                         string tmpLineNewName = reader.ReadString();
                                         // пишем в таблицу линий КО
-                                        System.Data.DataRow findedLine = CompanyLinesTable.Rows.Find(tmpLineName);
+                                        System.Data.DataRow findedLine = COLinesTable.Rows.Find(tmpLineName);
                                         if (findedLine != null)
                                         {
                                             findedLine.SetField("Name", tmpLineNewName);
@@ -95,12 +95,12 @@ namespace SolriTia.Classes
 
                                 case "EXT":
                                     // EXT goes into the "ExtLinesList" table, which is held in the
-                                    // variable named COLinesTable. EXT names are applied on every
+                                    // variable ExtLinesTable. EXT names are applied on every
                                     // PBX type, with no CO check.
                                     string tmpLineName1 = reader.GetAttribute("linename");
                                     string tmpLineNewName1 = reader.ReadString();
                                     // пишем в таблицу линий
-                                    System.Data.DataRow findedLine1 = COLinesTable.Rows.Find(tmpLineName1);
+                                    System.Data.DataRow findedLine1 = ExtLinesTable.Rows.Find(tmpLineName1);
                                     if (findedLine1 != null)
                                     {
                                         findedLine1.SetField("Name", tmpLineNewName1);
@@ -165,9 +165,9 @@ namespace SolriTia.Classes
             // arranges.
             XmlTextWriter linesFile = new XmlTextWriter(PathToAppData + @"\SolriTia\Lines.xml", Encoding.UTF8);
             // таблица внутренних линий
-            System.Data.DataTable COLinesTable = DaldarenDS.Tables["ExtLinesList"];
+            System.Data.DataTable ExtLinesTable = DaldarenDS.Tables["ExtLinesList"];
             // таблица линий КО
-            System.Data.DataTable CompanyLinesTable = DaldarenDS.Tables["COLinesList"];
+            System.Data.DataTable COLinesTable = DaldarenDS.Tables["COLinesList"];
             // таблица групп
             System.Data.DataTable GroupsTable = DaldarenDS.Tables["GroupsList"];
 
@@ -185,7 +185,7 @@ namespace SolriTia.Classes
             linesFile.WriteAttributeString("PBXType", PBXWork.CurrPBXType.ToString());
             // Extension names are always saved, whatever the PBX type. This matches the loader,
             // which applies EXT entries without a CO check.
-            foreach (System.Data.DataRow extLineRow in COLinesTable.Rows)
+            foreach (System.Data.DataRow extLineRow in ExtLinesTable.Rows)
             {
                 // открыли тег внутренней линии
                 linesFile.WriteStartElement("EXT");
@@ -201,7 +201,7 @@ namespace SolriTia.Classes
             // with the CurrPBXHasCO check on load.
             if (PBXWork.CurrPBXHasCO)
             {
-                foreach (System.Data.DataRow coLineRow in CompanyLinesTable.Rows)
+                foreach (System.Data.DataRow coLineRow in COLinesTable.Rows)
                 {
                     // открыли тег КО линия
                     linesFile.WriteStartElement("CO");
@@ -332,18 +332,16 @@ namespace SolriTia.Classes
         /// </summary>
         public static bool ReadSettings()
         {
-            // This local variable hides the class field PathToApp. Inside this method it holds the
-            // full path to the settings file, not the program folder.
-            string PathToApp = Path.Combine(PathToAppData, @"SolriTia\Settings.xml");
+            string PathToSettings = Path.Combine(PathToAppData, @"SolriTia\Settings.xml");
 
             // A zero-length file counts as missing, so it is logged as a warning rather than as
             // corruption.
-            if (File.Exists(PathToApp) && (new System.IO.FileInfo(PathToApp).Length > 0))
+            if (File.Exists(PathToSettings) && (new System.IO.FileInfo(PathToSettings).Length > 0))
             {
                 try
                 {
                     // открываем файл
-                    StreamReader sr = new StreamReader(PathToApp);
+                    StreamReader sr = new StreamReader(PathToSettings);
                     XmlTextReader settingsFile = new XmlTextReader(sr);
                     // With no resolver, DTDs and external entities named in the file are not
                     // fetched.
@@ -403,12 +401,12 @@ namespace SolriTia.Classes
                                     // Enum.Parse throws on a missing or unknown name. The whole
                                     // read then fails, even though the earlier sections have
                                     // already been assigned.
-                                    DaldarenServerParams.StartupMode.Mode = (SolriTiahowOnStartup)Enum.Parse(typeof(SolriTiahowOnStartup), tmpEnumStartupMode, true);
+                                    DaldarenServerParams.StartupMode.Mode = (SolriTiaShowOnStartup)Enum.Parse(typeof(SolriTiaShowOnStartup), tmpEnumStartupMode, true);
                                     DaldarenServerParams.StartupMode.LastReportNodeTag = settingsFile.GetAttribute("LastSelectedNodeTag");
                                     // Convert.ToBoolean(null) returns false, while any text other
                                     // than "True" or "False" throws.
                                     DaldarenServerParams.WriteLog = Convert.ToBoolean(tmpWriteLog);
-                                    DaldarenServerParams.DefaultShowMode = (SolriTiahowMode)Enum.Parse(typeof(SolriTiahowMode), tmpEnumDefaultShowMode, true);
+                                    DaldarenServerParams.DefaultShowMode = (SolriTiaShowMode)Enum.Parse(typeof(SolriTiaShowMode), tmpEnumDefaultShowMode, true);
                                     DaldarenServerParams.PeriodOfReport.Period = (RepPeriod)Enum.Parse(typeof(RepPeriod), tmpEnumPeriod, true);
                                     // Convert.ToInt64(null) returns 0, and FromBinary(0) is
                                     // DateTime.MinValue. So a missing date attribute quietly gives
@@ -446,7 +444,7 @@ namespace SolriTia.Classes
             // иначе если файл не существует то делаем запись в лог
             else
             {
-                Logger.WriteLog("Can't read settings from " + PathToApp, EventLogEntryType.Warning);
+                Logger.WriteLog("Can't read settings from " + PathToSettings, EventLogEntryType.Warning);
                 return false;
             }
 		}
@@ -660,12 +658,12 @@ namespace SolriTia.Classes
             ReportFiltersCollection FiltersList = new ReportFiltersCollection();
             try
             {
-                string PathToApp = Path.Combine(PathToAppData, @"SolriTia\ReportFilters.xml");
+                string PathToFilters = Path.Combine(PathToAppData, @"SolriTia\ReportFilters.xml");
 
-                if (File.Exists(PathToApp) && (new System.IO.FileInfo(PathToApp).Length > 0))
+                if (File.Exists(PathToFilters) && (new System.IO.FileInfo(PathToFilters).Length > 0))
                 {
                     // открываем файл
-                    StreamReader sr = new StreamReader(PathToApp);
+                    StreamReader sr = new StreamReader(PathToFilters);
                     XmlTextReader settingsFile = new XmlTextReader(sr);
                     settingsFile.XmlResolver = null;
 
