@@ -346,8 +346,7 @@ namespace SolriTia.Tests
             TestEnvironment.OnUiThread(() =>
             {
                 DateTime savedFrom = CurrReportParams.DateFrom, savedTo = CurrReportParams.DateTo;
-                Action refresh = () => typeof(MainForm).GetMethod("refreshDBToolStripButton1_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { null, EventArgs.Empty });
+                Action refresh = () => TestEnvironment.Handle(form, "refreshDBToolStripButton1_Click");
                 try
                 {
                     CurrReportParams.DateFrom = Today.AddDays(-1);
