@@ -80,13 +80,13 @@ namespace StatService {
                         value2str = valuestr;
                     }
                     if (string.Compare(name, "GlobalCollectDataOff", StringComparison.OrdinalIgnoreCase) == 0) {
-                        // BitStrToBoolDef gets the value text as written, and an unparseable value
-                        // gives true.
-                        CollectData = SoftwareStatisticsUtils.BitStrToBoolDef(valuestr, true);
+                        // The flag says "off", so 1 stops collecting; an unparseable value keeps it
+                        // on.
+                        CollectData = !SoftwareStatisticsUtils.BitStrToBoolDef(valuestr, false);
                         continue;
                     }
                     if (string.Compare(name, "GlobalSendDataOff", StringComparison.OrdinalIgnoreCase) == 0) {
-                        SendData = SoftwareStatisticsUtils.BitStrToBoolDef(valuestr, true);
+                        SendData = !SoftwareStatisticsUtils.BitStrToBoolDef(valuestr, false);
                         continue;
                     }
                     if (string.Compare(name, "WaitTimeout", StringComparison.OrdinalIgnoreCase) == 0) {

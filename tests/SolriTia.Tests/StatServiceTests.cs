@@ -13,8 +13,9 @@ namespace SolriTia.Tests
 {
     /// <summary>
     /// The statistics tracker: a send to the statistics server stand-in that TestEnvironment
-    /// starts, and a failed send that keeps the events for the next start. Each test has its own
-    /// ProductKey, so its queue folder and kept packages are not the program's.
+    /// starts, a failed send that keeps the events for the next start, and the server's off
+    /// settings. Each tracker test has its own ProductKey, so its queue folder and kept packages
+    /// are not the program's.
     /// </summary>
     public class StatServiceTests
     {
@@ -97,6 +98,18 @@ namespace SolriTia.Tests
                 tracker.Dispose();
                 DeleteQueueFolder(key);
             }
+        }
+
+        [Fact]
+        public void OffSettingsOfTheServerStopCollectingAndSending()
+        {
+            var settings = new TrackerSettings { Delimiter = '&' };
+            settings.SettingsString = "GlobalCollectDataOff&1\r\nGlobalSendDataOff&1";
+            Assert.False(settings.CollectData);
+            Assert.False(settings.SendData);
+            settings.SettingsString = "GlobalCollectDataOff&0\r\nGlobalSendDataOff&0";
+            Assert.True(settings.CollectData);
+            Assert.True(settings.SendData);
         }
 
         [Fact]
