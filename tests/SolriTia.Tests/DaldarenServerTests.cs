@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using SolriTia.Classes;
 using Xunit;
@@ -24,7 +25,18 @@ namespace SolriTia.Tests
                 foreach (DataRow row in ds.Tables["GroupsList"].Rows)
                     row["GroupName"] = row["GroupID"];
 
-                Assert.True(CallsAnalyser.LoadLineNamesFromPBXviaRanCom());
+                // The PBX also lists an unused line, with empty names.
+                string lines = Path.Combine(TestEnvironment.AppFolder, "RanComLines.txt");
+                string saved = File.ReadAllText(lines);
+                File.AppendAllText(lines, ";;\n");
+                try
+                {
+                    Assert.True(CallsAnalyser.LoadLineNamesFromPBXviaRanCom());
+                }
+                finally
+                {
+                    File.WriteAllText(lines, saved);
+                }
 
                 Assert.Equal(new[] { "CO1 Moscow line 1", "CO2 Moscow line 2" }, Names(ds.Tables["COLinesList"], "Linename", "Name"));
                 Assert.Equal(new[] { "EXT101 Reception", "EXT102 Ivanov (sales)", "EXT103 Petrova (sales)", "EXT201 Director" },

@@ -384,14 +384,14 @@ namespace SolriTia.Classes
 
         private static void FillLinesTable()
         {
+            FilesWork.FillLinesTableFromLocalDB(DaldarenDS);
             if (HaveDaldarenServerConnect)
             {
-                // Names from the phone server are applied first. The local store is then filled
-                // and saved, so it keeps the latest names.
+                // Names saved earlier are applied first, then those from the phone server over
+                // them. The local store is then saved, so it keeps the latest names.
                 LoadLineNamesFromPBXviaRanCom();
             }
 
-            FilesWork.FillLinesTableFromLocalDB(DaldarenDS);
             FilesWork.SaveLinesTableToLocalDB(DaldarenDS);
         }
         
@@ -432,6 +432,7 @@ namespace SolriTia.Classes
 
                 FbCommand cmdSelect = new FbCommand(
                     PBXWork.GetSQLQueryStringForExtLinesList(), conn);
+                cmdSelect.Parameters.AddWithValue("@localplan", DaldarenServerParams.NumOfEXTDigits.ToString());
                 FbDataAdapter adapter = new FbDataAdapter(cmdSelect);
 
                 try
@@ -548,8 +549,6 @@ namespace SolriTia.Classes
                 Logger.WriteLog("LongLineNamesFromPBX has "+longLNFromPBX.Count+" records.",EventLogEntryType.Information);
                 
                 string name = "";
-                // Substring(0, 2) or (0, 3) throws on names shorter than that after Trim, and that
-                // aborts the whole name load through the catch below.
                 for(int i=shortLNFromPBX.Count-1;i>=0;--i){
                     var sln = shortLNFromPBX[i];
                     var sln2 = shortLNFromPBX2[i];
@@ -557,45 +556,44 @@ namespace SolriTia.Classes
 
                     // A row matches if its line name equals either the name from GetLineNames or
                     // the one from GetLineNames2.
-                    if (sln.Trim().Substring(0, 2) == "CO") //if obtained name is for trunk line
+                    if (sln.Trim().StartsWith("CO", StringComparison.Ordinal)) //if obtained name is for trunk line
                     {
                         foreach (var row in cotable.Rows)
                         {
                             var lnameInRow = ((DataRow)row).Field<string>("Linename");
                             if (lnameInRow == sln || lnameInRow == sln2)
                             {
-                                // The length check is on the untrimmed name but the cut is taken
-                                // after Trim. The stored name is at most 20 characters. Example: a
+                                // The stored name is at most 20 characters after Trim. Example: a
                                 // 25-character name becomes its first 20 characters.
-                                if (lln.Length > 20) name = lln.Trim().Substring(0, 20);
+                                if (lln.Trim().Length > 20) name = lln.Trim().Substring(0, 20);
                                 else name = lln.Trim();
                                 ((DataRow)row).SetField<string>("Name", name);
                                 Logger.WriteLog(("NameInRow="+lnameInRow+" Name was updated to "+name), EventLogEntryType.Information);
                             }
                         }
                     }
-                    else if (sln.Trim().Substring(0, 3) == "EXT") //if obtained name is for extension
+                    else if (sln.Trim().StartsWith("EXT", StringComparison.Ordinal)) //if obtained name is for extension
                     {
                         foreach (var row in exttable.Rows)
                         {
                             var lnameInRow = ((DataRow)row).Field<string>("Linename");
                             if (lnameInRow==sln || lnameInRow==sln2)
                             {
-                                if (lln.Length > 20) name = lln.Trim().Substring(0, 20);
+                                if (lln.Trim().Length > 20) name = lln.Trim().Substring(0, 20);
                                 else name= lln.Trim();
                                 ((DataRow)row).SetField<string>("Name", name);
                                 Logger.WriteLog(("NameInRow=" + lnameInRow + " Name was updated to " + name), EventLogEntryType.Information);
                             }
                         }
                     }
-                    else if (sln.Trim().Substring(0, 3) == "GRP") //if obtained name is for group
+                    else if (sln.Trim().StartsWith("GRP", StringComparison.Ordinal)) //if obtained name is for group
                     {
                         foreach (var row in grouptable.Rows)
                         {
                             var lnameInRow = ((DataRow)row).Field<string>("GroupID");
                             if (lnameInRow == sln || lnameInRow == sln2)
                             {
-                                if (lln.Length > 20) name = lln.Trim().Substring(0, 20);
+                                if (lln.Trim().Length > 20) name = lln.Trim().Substring(0, 20);
                                 else name = lln.Trim();
                                 ((DataRow)row).SetField<string>("GroupName", name);
                                 Logger.WriteLog(("NameInRow=" + lnameInRow + " Name was updated to " + name), EventLogEntryType.Information);
