@@ -205,14 +205,13 @@ namespace SolriTia
         }
         private void cbPeriod_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cbPeriod.SelectedIndex != (int)RepPeriod.Other)
-            {
-                dtpDateFrom.MinDate = DateTimePicker.MinDateTime;
-                dtpDateFrom.MaxDate = DateTimePicker.MaxDateTime;
-                dtpDateTo.MinDate = DateTimePicker.MinDateTime;
-                dtpDateTo.MaxDate = DateTimePicker.MaxDateTime;
-            }
-            else
+            // The ranges are widened first: a preset left them at its own dates, which may lie
+            // outside the call log's bounds set below for Other.
+            dtpDateFrom.MinDate = DateTimePicker.MinDateTime;
+            dtpDateFrom.MaxDate = DateTimePicker.MaxDateTime;
+            dtpDateTo.MinDate = DateTimePicker.MinDateTime;
+            dtpDateTo.MaxDate = DateTimePicker.MaxDateTime;
+            if (cbPeriod.SelectedIndex == (int)RepPeriod.Other)
             {
                 dtpDateFrom.MinDate = DaldarenServerParams.DaldarenCallLogFirstCall.Date;
                 dtpDateFrom.MaxDate = DaldarenServerParams.DaldarenCallLogLastCall.Date.AddDays(1);

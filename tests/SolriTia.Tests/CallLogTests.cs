@@ -1,9 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using FirebirdSql.Data.FirebirdClient;
 using SolriTia.Classes;
 using Xunit;
 
@@ -97,6 +99,35 @@ namespace SolriTia.Tests
             DaldarenServerParams.DBVersion = 0;
             Assert.True(DBWork.GetCallLogDBVersion());
             Assert.Equal(50, DaldarenServerParams.DBVersion);
+        }
+
+        [Fact]
+        public void DDITableIsFoundOnlyWhereItExists()
+        {
+            GC.KeepAlive(TestEnvironment.MainForm);
+            Assert.True(DBWork.HasDDITable());
+
+            // A call log of version 50 without the DDI table.
+            string savedConnStr = DBWork.DaldarenCallLogConnStr;
+            string connStr = "User=SYSDBA;Password=YOUR_DB_PASSWORD;Database=" + Path.Combine(Path.GetTempPath(), "SolriTia.Tests." + Guid.NewGuid().ToString("N") + ".fdb") + ";DataSource=localhost;Port=3050;";
+            FbConnection.CreateDatabase(connStr);
+            try
+            {
+                using (var connection = new FbConnection(connStr))
+                {
+                    connection.Open();
+                    new FbCommand("CREATE TABLE MISC (DB_VER INTEGER NOT NULL)", connection).ExecuteNonQuery();
+                    new FbCommand("INSERT INTO MISC VALUES (50)", connection).ExecuteNonQuery();
+                }
+                DBWork.DaldarenCallLogConnStr = connStr;
+                Assert.False(DBWork.HasDDITable());
+            }
+            finally
+            {
+                DBWork.DaldarenCallLogConnStr = savedConnStr;
+                FbConnection.ClearAllPools();
+                FbConnection.DropDatabase(connStr);
+            }
         }
 
         [Fact]
@@ -247,7 +278,14 @@ namespace SolriTia.Tests
                 // Contact 4 has no phone, so the program does not read it: no call is its call.
                 filter.Contacts.FilterValues = new[] { "4" }.ToList();
                 Assert.Empty(CallsOnCO());
+
+                // Include with no contact, saved and read back as at the next start.
+                filter.Contacts.FilterValues.Clear();
+                FilesWork.SaveFiltersCollection(CallsAnalyser.ReportsFiltersList);
+                CallsAnalyser.ReportsFiltersList = FilesWork.LoadFiltersCollection();
+                Assert.Empty(CallsOnCO());
             });
+            TestEnvironment.OnUiThread(() => FilesWork.SaveFiltersCollection(CallsAnalyser.ReportsFiltersList));
         }
 
         [Fact]
@@ -266,12 +304,13 @@ namespace SolriTia.Tests
         }
 
         [Fact]
-        public void LeavingOtherPeriodForTodayGivesTodaysDates()
+        public void SwitchingBetweenOtherAndAPresetPeriodGivesItsDates()
         {
             MainForm form = TestEnvironment.MainForm;
             TestEnvironment.OnUiThread(() =>
             {
                 var period = TestEnvironment.Field<ComboBox>(form, "cbPeriod");
+                DateTime firstCall = DaldarenServerParams.DaldarenCallLogFirstCall;
                 try
                 {
                     // Other, from yesterday 11:00 to today 10:00, as a user sets it.
@@ -285,9 +324,16 @@ namespace SolriTia.Tests
                     period.SelectedIndex = 0;
                     Assert.Equal(Today, CurrReportParams.DateFrom);
                     Assert.Equal(Today.AddDays(1), CurrReportParams.DateTo);
+
+                    // Last 7 days, then Other, on a call log begun yesterday: the log's bounds.
+                    DaldarenServerParams.DaldarenCallLogFirstCall = Today.AddDays(-1);
+                    period.SelectedIndex = 2;
+                    period.SelectedIndex = 5;
+                    Assert.Equal(Today.AddDays(-1), TestEnvironment.Field<DateTimePicker>(form, "dtpDateFrom").Value);
                 }
                 finally
                 {
+                    DaldarenServerParams.DaldarenCallLogFirstCall = firstCall;
                     period.SelectedIndex = 2;
                 }
             });
@@ -351,6 +397,9 @@ namespace SolriTia.Tests
                 {
                     CurrReportParams.DateFrom = Today.AddDays(-1);
                     CurrReportParams.DateTo = Today;
+                    // Lines.xml keeps the names of the last load; a name the PBX gives now wins.
+                    string lines = Path.Combine(TestEnvironment.SettingsFolder, "Lines.xml");
+                    File.WriteAllText(lines, File.ReadAllText(lines).Replace(">Reception<", ">Old name<"));
                     foreach (string name in new[] { "CallLog", "Contacts", "COLinesList", "ExtLinesList", "GroupsList" })
                         Table(name).Clear();
                     CallsAnalyser.DaldarenDSNeedsFill = true;
@@ -366,6 +415,7 @@ namespace SolriTia.Tests
                     Assert.Equal(new[] { "EXT101", "EXT102", "EXT103", "EXT201" }, Column("ExtLinesList", "Linename"));
                     Assert.Equal(new[] { "GRP0601", "GRP0602" }, Column("GroupsList", "GroupID"));
                     Assert.Equal(new[] { "0601", "0602" }, Column("GroupsList", "GroupNumber"));
+                    Assert.Equal("Reception", Table("ExtLinesList").Rows.Find("EXT101").Field<string>("Name"));
                 }
                 finally
                 {

@@ -76,7 +76,7 @@ namespace SolriTia.Classes
                     connection.Open();
                     Logger.WriteLog("Try to check if DDITable exists in Daldaren CallLog database...", System.Diagnostics.EventLogEntryType.Information);
                     // Reads db_ver from misc and updates DBVersion, just as GetCallLogDBVersion
-                    // does.
+                    // does, then looks the table up in the database's list of tables.
                     FbCommand cmd = new FbCommand("SELECT db_ver FROM misc", connection);
                     FbDataReader DaldarenCallLog_reader = cmd.ExecuteReader();
 
@@ -91,7 +91,9 @@ namespace SolriTia.Classes
                     {
                         DaldarenServerParams.DBVersion = Convert.ToInt32(dbVersion);
                         Logger.WriteLog("CallLog DB Version is " + DaldarenServerParams.DBVersion, System.Diagnostics.EventLogEntryType.Warning);
-                        return true;
+                        FbCommand tableCmd = new FbCommand("SELECT COUNT(*) FROM RDB$RELATIONS WHERE RDB$RELATION_NAME = @name", connection);
+                        tableCmd.Parameters.AddWithValue("@name", "CALLLOG_DDI");
+                        return Convert.ToInt32(tableCmd.ExecuteScalar()) > 0;
                     }
                     else
                     {

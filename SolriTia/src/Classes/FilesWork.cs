@@ -764,6 +764,9 @@ namespace SolriTia.Classes
             CurrentReportFilter tmpFilter = new CurrentReportFilter();
             tmpFilter.FilterName = name;
             tmpFilter.Comment = comment;
+            // TestRow's contact check reads this list without a null check, so it must exist even
+            // when the filter was saved with no contact.
+            tmpFilter.Contacts.FilterValues = new List<string>();
 
             // This reader is not given XmlResolver = null, unlike the file readers. The string it
             // reads, though, was already read by a reader that had no resolver.
@@ -803,8 +806,9 @@ namespace SolriTia.Classes
                             // node is the whitespace between siblings, so adjacent values survive.
                             // Values with no whitespace between them would lose every second one.
                             string eltemp = filterXMLReader.ReadElementString();
-                            // Lists are created only when the first value arrives, so a filter
-                            // saved with no values keeps whatever list the constructor gave it.
+                            // The other lists are created only when the first value arrives, so
+                            // a filter saved with no values keeps whatever list the constructor
+                            // gave it.
                             if (tmpFilter.CallerID.FilterValues == null)
                             {
                                 tmpFilter.CallerID.FilterValues = new List<string>();
